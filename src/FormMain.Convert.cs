@@ -1,0 +1,235 @@
+using System;
+using System.Windows.Forms;
+using 縮小革命.Properties;
+
+namespace 縮小革命
+{
+    public partial class FormMain
+    {
+        private void Basic_End_linkLabelClipboardCopy_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void Basic_SaveName_buttonCenterFileName_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void imgDragDrop(object sender, DragEventArgs e)
+        {
+        }
+
+        private void imgDragEnter(object sender, DragEventArgs e)
+        {
+        }
+
+        private void MenuFileOpen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_tnumericUpDownPercen_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_textBoxSizeWidth4_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_textBoxSizeHeight4_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_textBoxSizeWidth3_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_textBoxSizeHeight3_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_textBoxSizeWidth2_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_textBoxSizeHeight2_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_textBoxSizeWidth_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Size_textBoxSizeHeight_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Sharp_numericUpDown_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Format_checkBoxLargeExtension_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_End_checkBoxEndMessage_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Place_radioButtonSavePlace2_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Place_buttonSavePlaceDialog_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Place_radioButtonSavePlace1_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void linkLabelFolderDelete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void Basic_Place_radioButtonSavePlace0_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Turn_radioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Turn_radioButton0_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Turn_radioButtonNone_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Turn_radioButton3_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Turn_radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_comboBoxHokan_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Settings.Default.Basic_Size_comboBoxHokan = Basic_Size_comboBoxHokan.SelectedIndex;
+        }
+
+        private void Basic_Size_radioButtonSizeFree4_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_radioButtonSizeFree3_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_radioButtonSizeFree2_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_radioButtonSizePercent_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_radioButtonSizeNone_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_radioButtonSize640_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_radioButtonSizeFree_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_radioButtonSize400_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_comboBoxSizeMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Settings.Default.Basic_Size_comboBoxSizeMode = Basic_Size_comboBoxSizeMode.SelectedIndex;
+        }
+
+        private void Basic_Size_radioButtonSize1280_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Size_radioButtonSize1024_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void Basic_Format_numericUpDownJpegQuality_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Basic_Format_radioButtonFormatAuto_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Format_radioButtonFormatGif_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Format_radioButtonFormatPng_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Format_radioButtonFormatTiff_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Format_radioButtonFormatBmp_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_Format_radioButtonFormatJpeg_CheckedChanged(object sender, EventArgs e)
+        {
+            SaveRadio(sender);
+        }
+
+        private void Basic_End_linkLabelPreview_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+    }
+}
