@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -229,6 +231,57 @@ namespace 縮小革命
         }
 
         private void Basic_End_linkLabelPreview_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        // the last converted image, for the ">>" links and コピー
+        internal Bitmap lastImage;
+
+        // converts each source in order (JOBS.md's order); 【7】 follows the whole batch; adjust is 簡単画質調整's step
+        internal List<string> ConvertImages(IList<ConvertSource> sources, Func<Bitmap, Bitmap> adjust = null)
+        {
+            var outputs = new List<string>();
+            for (int i = 0; i < sources.Count; i++)
+            {
+                var source = sources[i];
+                Bitmap image = LoadImage(source);
+                if (image == null)
+                    continue;
+                image = Turn(image, source);
+                image = Cut(image);
+                image = AspectCut(image);
+                image = Resize(image);
+                if (adjust != null)
+                    image = adjust(image);
+                image = Sharpen(image);
+                image = AdobeRgbToSrgb(image);
+                image = ImgEffect(image);
+                image = ImgWatermark(image);
+                image = TextWatermark(image, source);
+                image = WakuGousei(image, source);
+                image = Kadomarume(image, source);
+                string output = SaveImage(image, source, i);
+                WriteExif(source, output, image);
+                SetTimeStamp(source, output);
+                AddHistory(source, output, image);
+                outputs.Add(output);
+                lastImage = image;
+            }
+            EndOptions(outputs);
+            return outputs;
+        }
+
+        private Bitmap LoadImage(ConvertSource source) => source.Bitmap;
+
+        private Bitmap Turn(Bitmap image, ConvertSource source) => image;
+
+        private Bitmap Resize(Bitmap image) => image;
+
+        private Bitmap Sharpen(Bitmap image) => image;
+
+        private string SaveImage(Bitmap image, ConvertSource source, int index) => null;
+
+        private void EndOptions(List<string> outputs)
         {
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace 縮小革命
@@ -48,5 +49,15 @@ namespace 縮小革命
         {
             SaveRadio(sender);
         }
+
+        private Bitmap Cut(Bitmap image) => image;
+
+        private Bitmap AdobeRgbToSrgb(Bitmap image) => image;
+
+        private Bitmap ImgEffect(Bitmap image) => image;
+
+        private Bitmap WakuGousei(Bitmap image, ConvertSource source) => image;
+
+        private Bitmap Kadomarume(Bitmap image, ConvertSource source) => image;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -85,6 +86,14 @@ namespace 縮小革命
         private void Exif_radioButtonExifSuccession_0_CheckedChanged(object sender, EventArgs e)
         {
             SaveRadio(sender);
+        }
+
+        private void WriteExif(ConvertSource source, string output, Bitmap image)
+        {
+        }
+
+        private void SetTimeStamp(ConvertSource source, string output)
+        {
         }
     }
 }

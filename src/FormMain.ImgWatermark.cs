@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace 縮小革命
@@ -76,5 +77,7 @@ namespace 縮小革命
         {
             SaveRadio(sender);
         }
+
+        private Bitmap ImgWatermark(Bitmap image) => image;
     }
 }

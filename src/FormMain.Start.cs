@@ -49,12 +49,12 @@ namespace 縮小革命
         // shows the settings that the designer doesn't bind
         private void ShowSettings()
         {
-            foreach (var group in radioGroups)
-                group.Value[(int)Settings.Default[group.Key]].Checked = true;
             Basic_Size_comboBoxSizeMode.SelectedIndex = Settings.Default.Basic_Size_comboBoxSizeMode;
             Basic_Size_comboBoxHokan.SelectedIndex = Settings.Default.Basic_Size_comboBoxHokan;
             dateTimePickerSatueibi.Value = Settings.Default.dateTimePickerSatueibi;
             Exif_TimeStamp_dateTimePicker.Value = Settings.Default.Exif_TimeStamp_dateTimePicker;
+            foreach (var group in radioGroups)
+                group.Value[(int)Settings.Default[group.Key]].Checked = true;
         }
 
         // writes a checked radio's place in its group into the group's setting

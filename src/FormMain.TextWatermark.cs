@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace 縮小革命
@@ -178,5 +179,7 @@ namespace 縮小革命
         {
             SaveRadio(sender);
         }
+
+        private Bitmap TextWatermark(Bitmap image, ConvertSource source) => image;
     }
 }

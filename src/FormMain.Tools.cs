@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace 縮小革命
@@ -18,6 +19,10 @@ namespace 縮小革命
         }
 
         private void 画質調整変換GToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AddHistory(ConvertSource source, string output, Bitmap image)
         {
         }
     }

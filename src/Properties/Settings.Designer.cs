@@ -1172,7 +1172,7 @@ namespace 縮小革命.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("2000-01-01")]
+        [global::System.Configuration.DefaultSettingValueAttribute("2018-01-01")]
         public global::System.DateTime dateTimePickerSatueibi {
             get {
                 return ((global::System.DateTime)(this["dateTimePickerSatueibi"]));
@@ -1196,7 +1196,7 @@ namespace 縮小革命.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("2000-01-01")]
+        [global::System.Configuration.DefaultSettingValueAttribute("2018-01-01")]
         public global::System.DateTime Exif_TimeStamp_dateTimePicker {
             get {
                 return ((global::System.DateTime)(this["Exif_TimeStamp_dateTimePicker"]));
