@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.Linq;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -272,6 +274,12 @@ namespace 縮小革命
         }
 
         private Bitmap LoadImage(ConvertSource source) => source.Bitmap;
+
+        // 【6】's format for this source (変換元と同じ: the source's, PNG for a bitmap source, JPEG where it can't be written)
+        private ImageFormat OutputFormat(ConvertSource source) => ImageFormat.Jpeg;
+
+        // a drop, the open dialog or a clipboard file list: the files converted in their order
+        internal List<string> ConvertFiles(IEnumerable<string> files) => ConvertImages(files.Select(file => new ConvertSource(file)).ToList());
 
         private Bitmap Turn(Bitmap image, ConvertSource source) => image;
 

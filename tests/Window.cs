@@ -32,7 +32,10 @@ namespace ImageShrinker.Tests
             Application.DoEvents();
         }
 
-        public T Get<T>(string field) => (T)typeof(FormMain).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        public T Get<T>(string field) => Field<T>(Form, field);
+
+        // a private field of the window or of one of its dialogs
+        public static T Field<T>(object owner, string field) => (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 
         public object Call(string method, params object[] args)
         {
