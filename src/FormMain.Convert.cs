@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using 縮小革命.Properties;
@@ -273,10 +274,67 @@ namespace 縮小革命
             return outputs;
         }
 
-        private Bitmap LoadImage(ConvertSource source) => source.Bitmap;
+        // read from memory so that the file stays unlocked; null when it can't be read
+        private Bitmap LoadImage(ConvertSource source)
+        {
+            if (source.Path == null)
+            {
+                source.Format = source.Bitmap.RawFormat;
+                return new Bitmap(source.Bitmap);
+            }
+            try
+            {
+                byte[] bytes = File.ReadAllBytes(source.Path);
+                var stream = rawExtensions.Contains(Path.GetExtension(source.Path).ToLower()) ? LargestJpeg(bytes) : new MemoryStream(bytes);
+                using (var image = Image.FromStream(stream))
+                {
+                    source.Format = image.RawFormat;
+                    source.Exif = image.PropertyItems;
+                    return new Bitmap(image);
+                }
+            }
+            catch (Exception e) when (e is ArgumentException || e is IOException)
+            {
+                return null;
+            }
+        }
+
+        private static readonly string[] rawExtensions = { ".crw", ".cr2", ".nef", ".pef", ".orf", ".arw", ".raw", ".dng" };
+
+        // a RAW file's largest embedded JPEG stream: FFD8, marker segments up to the scan (FFDA), then FFD9
+        private static MemoryStream LargestJpeg(byte[] bytes)
+        {
+            MemoryStream largest = null;
+            for (int start = 0; start + 3 < bytes.Length; start++)
+            {
+                if (bytes[start] != 0xFF || bytes[start + 1] != 0xD8)
+                    continue;
+                int end = start + 2;
+                while (end + 3 < bytes.Length && bytes[end] == 0xFF && bytes[end + 1] != 0xDA)
+                    end += 2 + (bytes[end + 2] << 8 | bytes[end + 3]);
+                if (end + 3 >= bytes.Length || bytes[end] != 0xFF)
+                    continue;
+                while (end + 1 < bytes.Length && (bytes[end] != 0xFF || bytes[end + 1] != 0xD9))
+                    end++;
+                if (end + 1 < bytes.Length && (largest == null || end + 2 - start > largest.Length))
+                    largest = new MemoryStream(bytes, start, end + 2 - start);
+            }
+            return largest;
+        }
+
+        // 【6】 in radio order (変換元と同じ first) and their extensions
+        private static readonly ImageFormat[] formats = { null, ImageFormat.Jpeg, ImageFormat.Gif, ImageFormat.Png, ImageFormat.Tiff, ImageFormat.Bmp };
+        private static readonly string[] extensions = { null, ".jpg", ".gif", ".png", ".tif", ".bmp" };
 
         // 【6】's format for this source (変換元と同じ: the source's, PNG for a bitmap source, JPEG where it can't be written)
-        private ImageFormat OutputFormat(ConvertSource source) => ImageFormat.Jpeg;
+        private ImageFormat OutputFormat(ConvertSource source)
+        {
+            if (Settings.Default.Basic_Format != 0)
+                return formats[Settings.Default.Basic_Format];
+            if (source.Path == null)
+                return ImageFormat.Png;
+            return formats.FirstOrDefault(format => format != null && format.Equals(source.Format)) ?? ImageFormat.Jpeg;
+        }
 
         // a drop, the open dialog or a clipboard file list: the files converted in their order
         internal List<string> ConvertFiles(IEnumerable<string> files) => ConvertImages(files.Select(file => new ConvertSource(file)).ToList());
@@ -287,7 +345,38 @@ namespace 縮小革命
 
         private Bitmap Sharpen(Bitmap image) => image;
 
-        private string SaveImage(Bitmap image, ConvertSource source, int index) => null;
+        // 【6】 format, 【2】 name, 【3】 place
+        private string SaveImage(Bitmap image, ConvertSource source, int index)
+        {
+            ImageFormat format = OutputFormat(source);
+            string center = Settings.Default.Basic_SaveName_Renban ? (index + 1).ToString("000")
+                : source.Path == null ? "クリップボード_" + DateTime.Now.ToString("yyyyMMdd_HHmmss")
+                : Path.GetFileNameWithoutExtension(source.Path);
+            string extension = extensions[Array.IndexOf(formats, format)];
+            if (Settings.Default.Basic_Format_checkBoxLargeExtension)
+                extension = extension.ToUpper();
+            string folder = OutputFolder(source.Path == null ? null : Path.GetDirectoryName(source.Path));
+            Directory.CreateDirectory(folder);
+            string output = Path.Combine(folder, Settings.Default.Basic_SaveName_textBoxFront + center + Settings.Default.Basic_SaveName_textBoxBack + extension);
+            if (format.Equals(ImageFormat.Jpeg))
+            {
+                var parameters = new EncoderParameters(1);
+                parameters.Param[0] = new EncoderParameter(Encoder.Quality, (long)Basic_Format_numericUpDownJpegQuality.Value);
+                image.Save(output, ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == ImageFormat.Jpeg.Guid), parameters);
+            }
+            else
+                image.Save(output, format);
+            return output;
+        }
+
+        // 【3】's folder: the source's folder (null: デスクトップ stands in), デスクトップ or 任意の場所, then the subfolder
+        private string OutputFolder(string sourceFolder)
+        {
+            string place = Settings.Default.Basic_Place == 2 ? Settings.Default.Basic_Place_textBoxSavePlace
+                : Settings.Default.Basic_Place == 1 || sourceFolder == null ? Environment.GetFolderPath(Environment.SpecialFolder.Desktop)
+                : sourceFolder;
+            return Settings.Default.Basic_Place_checkBoxFolder ? Path.Combine(place, Settings.Default.Basic_Place_textBoxFolderName) : place;
+        }
 
         private void EndOptions(List<string> outputs)
         {
