@@ -725,6 +725,7 @@ namespace 縮小革命
 			// 
 			// tabPageAspect
 			// 
+			this.tabPageAspect.AllowDrop = true;
 			this.tabPageAspect.Controls.Add(this.Aspect_panel);
 			this.tabPageAspect.Controls.Add(this.label17);
 			this.tabPageAspect.Controls.Add(this.Aspect_Valid_checkBox);

@@ -43,6 +43,7 @@ namespace 縮小革命
                 ["Exif_Option_Satueibi"] = new[] { radioButtonExifOpSatueibi0, radioButtonExifOpSatueibi1, radioButtonExifOpSatueibi2 },
                 ["Exif_TimeStamp"] = new[] { Exif_TimeStamp_radioButton0, Exif_TimeStamp_radioButton1, Exif_TimeStamp_radioButton2, Exif_TimeStamp_radioButton3 },
             };
+            Basic_Place_checkBoxFolder.CheckedChanged += (s, a) => ShowBasic();
             ShowSettings();
         }
 
@@ -55,6 +56,7 @@ namespace 縮小革命
             Exif_TimeStamp_dateTimePicker.Value = Settings.Default.Exif_TimeStamp_dateTimePicker;
             foreach (var group in radioGroups)
                 group.Value[(int)Settings.Default[group.Key]].Checked = true;
+            ShowBasic();
         }
 
         // writes a checked radio's place in its group into the group's setting
