@@ -118,7 +118,7 @@ namespace 縮小革命
         {
             using (var dialog = new FolderBrowserDialog { Description = "保存先フォルダを選択してください", SelectedPath = Settings.Default.Basic_Place_textBoxSavePlace })
                 if (OpenDialog(dialog) == DialogResult.OK)
-                    Settings.Default.Basic_Place_textBoxSavePlace = dialog.SelectedPath;
+                    Basic_Place_textBoxSavePlace.Text = dialog.SelectedPath;
         }
 
         private void Basic_Place_radioButtonSavePlace1_CheckedChanged(object sender, EventArgs e)
@@ -314,7 +314,7 @@ namespace 縮小革命
                 image = TextWatermark(image, source);
                 image = WakuGousei(image, source);
                 image = Kadomarume(image, source);
-                string output = SaveImage(image, source, i);
+                string output = SaveImage(image, source, outputs.Count);
                 WriteExif(source, output, image);
                 SetTimeStamp(source, output);
                 AddHistory(source, output, image);
@@ -402,8 +402,9 @@ namespace 縮小革命
             var orientation = source.Exif.FirstOrDefault(item => item.Id == 0x0112);
             if (Settings.Default.Basic_Turn == 1 && orientation != null)
             {
-                turn = orientationTurns[BitConverter.ToUInt16(orientation.Value, 0) % orientationTurns.Length];
-                orientation.Value = BitConverter.GetBytes((ushort)1);
+                // one byte holds 1…8, the other 0, in either byte order (GDI+ gives little-endian, libgdiplus the file's)
+                turn = orientationTurns[Math.Max(orientation.Value[0], orientation.Value[1]) % orientationTurns.Length];
+                orientation.Value = orientation.Value.Select(b => (byte)(b == 0 ? 0 : 1)).ToArray();
             }
             image.RotateFlip(turn);
             return image;
