@@ -116,7 +116,7 @@ namespace 縮小革命
 
         private void Basic_Place_buttonSavePlaceDialog_Click(object sender, EventArgs e)
         {
-            using (var dialog = new FolderBrowserDialog { Description = "保存先フォルダを選択してください", SelectedPath = Settings.Default.Basic_Place_textBoxSavePlace })
+            using (var dialog = new FolderBrowserDialog { Description = "保存先フォルダを選択してください", SelectedPath = Basic_Place_textBoxSavePlace.Text })
                 if (OpenDialog(dialog) == DialogResult.OK)
                     Basic_Place_textBoxSavePlace.Text = dialog.SelectedPath;
         }
@@ -287,8 +287,8 @@ namespace 縮小革命
             var outputs = new List<string>();
             if (Settings.Default.Basic_Size >= 5 && Settings.Default.Basic_Size <= 8 && SizeBox() == null)
             {
-                string n = Settings.Default.Basic_Size == 5 ? "" : (Settings.Default.Basic_Size - 4).ToString();
-                ShowMessage("【1】サイズの「" + Settings.Default["Basic_Size_textBoxSizeWidth" + n] + " × " + Settings.Default["Basic_Size_textBoxSizeHeight" + n] + "」は正しいサイズではありません。\n幅と高さを1以上の整数で入力してください。", MessageBoxButtons.OK);
+                var boxes = FreeSizeBoxes();
+                ShowMessage("【1】サイズの「" + boxes[0].Text + " × " + boxes[1].Text + "」は正しいサイズではありません。\n幅と高さを1以上の整数で入力してください。", MessageBoxButtons.OK);
                 return outputs;
             }
             var skipped = new List<string>();
@@ -417,10 +417,17 @@ namespace 縮小革命
             int side = new[] { 0, 400, 640, 1024, 1280, 0, 0, 0, 0 }[choice];
             if (side > 0)
                 return new Size(side, side);
-            string n = choice == 5 ? "" : (choice - 4).ToString();
-            return int.TryParse((string)Settings.Default["Basic_Size_textBoxSizeWidth" + n], out int width) && int.TryParse((string)Settings.Default["Basic_Size_textBoxSizeHeight" + n], out int height) && width > 0 && height > 0
+            var boxes = FreeSizeBoxes();
+            return int.TryParse(boxes[0].Text, out int width) && int.TryParse(boxes[1].Text, out int height) && width > 0 && height > 0
                 ? new Size(width, height) : (Size?)null;
         }
+
+        // the chosen free size's width and height boxes
+        private TextBox[] FreeSizeBoxes() => new[]
+        {
+            new[] { Basic_Size_textBoxSizeWidth, Basic_Size_textBoxSizeHeight }, new[] { Basic_Size_textBoxSizeWidth2, Basic_Size_textBoxSizeHeight2 },
+            new[] { Basic_Size_textBoxSizeWidth3, Basic_Size_textBoxSizeHeight3 }, new[] { Basic_Size_textBoxSizeWidth4, Basic_Size_textBoxSizeHeight4 },
+        }[Settings.Default.Basic_Size - 5];
 
         // 【1】 the box by 基準, or the percentage; 画像の拡大はしない; 補間方式
         private Bitmap Resize(Bitmap image)
@@ -430,7 +437,7 @@ namespace 縮小革命
                 return image;
             double w = image.Width, h = image.Height, scaleX, scaleY;
             if (choice == 9)
-                scaleX = scaleY = (double)Settings.Default.Basic_Size_tnumericUpDownPercen / 100;
+                scaleX = scaleY = (double)Basic_Size_tnumericUpDownPercen.Value / 100;
             else
             {
                 Size box = SizeBox().Value;
@@ -444,7 +451,7 @@ namespace 縮小革命
                     default: scaleX = W / w; scaleY = H / h; break;
                 }
             }
-            if (Settings.Default.checkBoxNotEnlargement)
+            if (checkBoxNotEnlargement.Checked)
             {
                 scaleX = Math.Min(scaleX, 1);
                 scaleY = Math.Min(scaleY, 1);
@@ -454,12 +461,10 @@ namespace 縮小革命
                 return image;
             var resized = new Bitmap(width, height);
             using (var graphics = Graphics.FromImage(resized))
-            using (var attributes = new ImageAttributes())
             {
                 graphics.InterpolationMode = new[] { InterpolationMode.HighQualityBicubic, InterpolationMode.HighQualityBilinear, InterpolationMode.NearestNeighbor }[Settings.Default.Basic_Size_comboBoxHokan];
                 graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
-                attributes.SetWrapMode(WrapMode.TileFlipXY);
-                graphics.DrawImage(image, new Rectangle(0, 0, width, height), 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, attributes);
+                graphics.DrawImage(image, 0, 0, width, height);
             }
             image.Dispose();
             return resized;
@@ -468,11 +473,11 @@ namespace 縮小革命
         // 【5】 ノイズ除去 (its strength in passes of 100%), then くっきり補正
         private Bitmap Sharpen(Bitmap image)
         {
-            if (Settings.Default.Basic_NoiseReduction_radioButton)
-                for (double amount = (double)Settings.Default.Basic_NoiseReduction_numericUpDown / 100; amount > 0; amount--)
+            if (Basic_NoiseReduction_radioButton.Checked)
+                for (double amount = (double)Basic_NoiseReduction_numericUpDown.Value / 100; amount > 0; amount--)
                     image = TowardMean(image, Math.Min(amount, 1));
-            if (Settings.Default.Basic_Sharp_radioButton)
-                image = TowardMean(image, -(double)Settings.Default.Basic_Sharp_numericUpDown / 100);
+            if (Basic_Sharp_radioButton.Checked)
+                image = TowardMean(image, -(double)Basic_Sharp_numericUpDown.Value / 100);
             return image;
         }
 
@@ -520,17 +525,17 @@ namespace 縮小革命
                 : source.Path == null ? "クリップボード_" + DateTime.Now.ToString("yyyyMMdd_HHmmss")
                 : Path.GetFileNameWithoutExtension(source.Path);
             string extension = extensions[Array.IndexOf(formats, format)];
-            if (Settings.Default.Basic_Format_checkBoxLargeExtension)
+            if (Basic_Format_checkBoxLargeExtension.Checked)
                 extension = extension.ToUpper();
             string folder = OutputFolder(source.Path == null ? null : Path.GetDirectoryName(source.Path));
             Directory.CreateDirectory(folder);
-            string output = Path.Combine(folder, Settings.Default.Basic_SaveName_textBoxFront + center + Settings.Default.Basic_SaveName_textBoxBack + extension);
+            string output = Path.Combine(folder, Basic_SaveName_textBoxFront.Text + center + Basic_SaveName_textBoxBack.Text + extension);
             if (format.Equals(ImageFormat.Jpeg))
-            {
-                var parameters = new EncoderParameters(1);
-                parameters.Param[0] = new EncoderParameter(Encoder.Quality, (long)Basic_Format_numericUpDownJpegQuality.Value);
-                image.Save(output, ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == ImageFormat.Jpeg.Guid), parameters);
-            }
+                using (var parameters = new EncoderParameters(1))
+                {
+                    parameters.Param[0] = new EncoderParameter(Encoder.Quality, (long)Basic_Format_numericUpDownJpegQuality.Value);
+                    image.Save(output, ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == ImageFormat.Jpeg.Guid), parameters);
+                }
             else
                 image.Save(output, format);
             return output;
@@ -539,10 +544,10 @@ namespace 縮小革命
         // 【3】's folder: the source's folder (null: デスクトップ stands in), デスクトップ or 任意の場所, then the subfolder
         private string OutputFolder(string sourceFolder)
         {
-            string place = Settings.Default.Basic_Place == 2 ? Settings.Default.Basic_Place_textBoxSavePlace
+            string place = Settings.Default.Basic_Place == 2 ? Basic_Place_textBoxSavePlace.Text
                 : Settings.Default.Basic_Place == 1 || sourceFolder == null ? Environment.GetFolderPath(Environment.SpecialFolder.Desktop)
                 : sourceFolder;
-            return Settings.Default.Basic_Place_checkBoxFolder ? Path.Combine(place, Settings.Default.Basic_Place_textBoxFolderName) : place;
+            return Basic_Place_checkBoxFolder.Checked ? Path.Combine(place, Basic_Place_textBoxFolderName.Text) : place;
         }
 
         // the last batch's converted files, for クリップボードコピー's ">>"
@@ -555,13 +560,13 @@ namespace 縮小革命
                 return;
             lastOutputs = outputs;
             string folder = Path.GetDirectoryName(outputs.Last());
-            if (Settings.Default.Basic_End_checkBoxEndMessage)
+            if (Basic_End_checkBoxEndMessage.Checked)
                 ShowMessage(outputs.Count + "個のファイルを変換しました。\n保存先：" + folder, MessageBoxButtons.OK);
-            if (Settings.Default.Basic_End_checkBoxPreview)
+            if (Basic_End_checkBoxPreview.Checked)
                 Basic_End_linkLabelPreview_LinkClicked(this, null);
-            if (Settings.Default.Basic_End_checkBoxClipboardCopy)
+            if (Basic_End_checkBoxClipboardCopy.Checked)
                 Basic_End_linkLabelClipboardCopy_LinkClicked(this, null);
-            if (Settings.Default.Basic_End_checkBoxFolderOpen)
+            if (Basic_End_checkBoxFolderOpen.Checked)
                 Process.Start(folder);
         }
 
