@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using 縮小革命.Properties;
 
 namespace 縮小革命
 {
@@ -8,10 +9,13 @@ namespace 縮小革命
     {
         private void 縦横比計算機ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            using (var form = new FormAspectCalculator())
+                OpenDialog(form);
         }
 
         private void Aspect_Valid_checkBox_CheckedChanged(object sender, EventArgs e)
         {
+            Aspect_panel.Enabled = Aspect_Valid_checkBox.Checked;
         }
 
         private void tabPageAspect_Click(object sender, EventArgs e)
@@ -73,6 +77,29 @@ namespace 縮小革命
             SaveRadio(sender);
         }
 
-        private Bitmap AspectCut(Bitmap image) => image;
+        // the largest region of the ratio, or the region of the size, kept where 【2】 says; the picture is cut, never distorted
+        private Bitmap AspectCut(Bitmap image)
+        {
+            var settings = Settings.Default;
+            if (!settings.Aspect_Valid_checkBox)
+                return image;
+            int width, height;
+            if (settings.Aspect_Size == 0)
+            {
+                double ratio = (double)(settings.Aspect_Ratio_numericUpDownWidth / settings.Aspect_Ratio_numericUpDownHeight);
+                width = Math.Min(image.Width, (int)Math.Round(image.Height * ratio));
+                height = Math.Min(image.Height, (int)Math.Round(image.Width / ratio));
+            }
+            else
+            {
+                width = Math.Min(image.Width, (int)settings.Aspect_Size_numericUpDownWidth);
+                height = Math.Min(image.Height, (int)settings.Aspect_Size_numericUpDownHeight);
+            }
+            int column = settings.Aspect_Position / 3, row = settings.Aspect_Position % 3;
+            var region = new Rectangle((image.Width - width) * column / 2, (image.Height - height) * row / 2, width, height);
+            Bitmap cut = image.Clone(region, image.PixelFormat);
+            image.Dispose();
+            return cut;
+        }
     }
 }
