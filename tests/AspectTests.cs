@@ -20,6 +20,7 @@ namespace ImageShrinker.Tests
                         image.SetPixel(x, y, Color.FromArgb(x * 255 / 399, y * 255 / 199, 0));
                 image.Save(source, ImageFormat.Png);
             }
+            w.Get<TextBox>("Basic_Place_textBoxSavePlace").Text = w.Dir;
             var data = new DataObject(DataFormats.FileDrop, new[] { source });
             w.Call("imgDragDrop", w.Form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
             using (var stream = new MemoryStream(File.ReadAllBytes(Path.Combine(w.Dir, "a.png"))))
@@ -47,7 +48,6 @@ namespace ImageShrinker.Tests
         {
             using (var w = Open(sizeMode, position))
             {
-                w.Get<TextBox>("Basic_Place_textBoxSavePlace").Text = w.Dir;
                 using (var output = Convert(w))
                 {
                     Assert.Equal(new Size(width, height), output.Size);
