@@ -63,6 +63,7 @@ namespace ImageShrinker.Tests
         {
             using (var w = Open(0, 4))
             {
+                w.Get<TabControl>("tabControlMain").SelectedTab = w.Get<TabPage>("tabPageAspect");
                 w.Get<CheckBox>("Aspect_Valid_checkBox").Checked = false;
                 Assert.False(w.Get<Panel>("Aspect_panel").Enabled);
                 using (var output = Convert(w))
