@@ -45,6 +45,7 @@ namespace 縮小革命
             };
             Basic_Place_checkBoxFolder.CheckedChanged += (s, a) => ShowBasic();
             ShowSettings();
+            Aspect_Valid_checkBox_CheckedChanged(this, EventArgs.Empty);
         }
 
         // shows the settings that the designer doesn't bind
