@@ -70,6 +70,8 @@ namespace 縮小革命
 
         private void FormMain_Shown(object sender, EventArgs e)
         {
+            if (Settings.Default.checkBoxClipboardAutoResize)
+                checkBoxClipboardAutoResize_CheckedChanged(this, EventArgs.Empty);
         }
 
         private void FormMain_Paint(object sender, PaintEventArgs e)
