@@ -108,9 +108,8 @@ namespace 縮小革命
                 using (var dialog = new SaveFileDialog { Filter = "PNG (*.png)|*.png|JPEG (*.jpg)|*.jpg|GIF (*.gif)|*.gif|TIFF (*.tif)|*.tif|BMP (*.bmp)|*.bmp" })
                     if (OpenDialog(dialog) == DialogResult.OK)
                     {
-                        string extension = "*" + Path.GetExtension(dialog.FileName).ToUpperInvariant();
-                        var codec = ImageCodecInfo.GetImageEncoders().FirstOrDefault(c => c.FilenameExtension.Split(';').Contains(extension));
-                        image.Save(dialog.FileName, new ImageFormat(codec?.FormatID ?? ImageFormat.Png.Guid));
+                        int format = Array.IndexOf(extensions, Path.GetExtension(dialog.FileName).ToLower());
+                        image.Save(dialog.FileName, format > 0 ? formats[format] : ImageFormat.Png);
                     }
         }
 
