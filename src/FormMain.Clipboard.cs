@@ -48,7 +48,8 @@ namespace 縮小革命
         private void ConvertClipboard(Bitmap image, string[] files)
         {
             if (image != null)
-                ConvertImages(new[] { new ConvertSource(image, true) });
+                using (image)
+                    ConvertImages(new[] { new ConvertSource(image, true) });
             else if (files != null)
                 ConvertFiles(files);
             else
