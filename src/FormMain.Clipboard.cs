@@ -146,6 +146,7 @@ namespace 縮小革命
             pictureBoxPreview.Image = image ?? Resources.クリップボード変換;
             labelMainYoko.Text = "横：" + (image?.Width.ToString() ?? "取得できません");
             labelMainTate.Text = "縦：" + (image?.Height.ToString() ?? "取得できません");
+            panelPreview.Top = Basic_panel.Top; // the designer keeps it below the tab
             panelPreview.Visible = true;
         }
 
