@@ -1,21 +1,61 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Windows.Forms;
+using 縮小革命.Properties;
 
 namespace 縮小革命
 {
     public partial class FormMain
     {
+        // set while the batch that found the mark missing runs: one message per batch
+        private bool ImgWatermark_missing;
+
+        // at start: the panel, the picture's fit and the saved mark
+        private void ImgWatermark_Start()
+        {
+            ImgWatermark_Valid_checkBox_CheckedChanged(this, EventArgs.Empty);
+            ImgWatermark_OpenImg_pictureBox_checkBox_CheckedChanged(this, EventArgs.Empty);
+            ImgWatermark_ShowImage();
+        }
+
         private void ImgWatermark_OpenImg_pictureBox_checkBox_CheckedChanged(object sender, EventArgs e)
         {
+            ImgWatermark_OpenImg_pictureBox.SizeMode = ImgWatermark_OpenImg_pictureBox_checkBox.Checked ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.CenterImage;
         }
 
         private void ImgWatermark_Valid_checkBox_CheckedChanged(object sender, EventArgs e)
         {
+            ImgWatermark_panel.Enabled = ImgWatermark_Valid_checkBox.Checked;
         }
 
         private void ImgWatermark_OpenImg_button_Click(object sender, EventArgs e)
         {
+            if (OpenDialog(ImgWatermark_openFileDialog) != DialogResult.OK)
+                return;
+            ImgWatermark_OpenImg_textBox.Text = ImgWatermark_openFileDialog.FileName;
+            ImgWatermark_ShowImage();
+        }
+
+        private void ImgWatermark_ShowImage()
+        {
+            Image old = ImgWatermark_OpenImg_pictureBox.Image;
+            ImgWatermark_OpenImg_pictureBox.Image = ImgWatermark_LoadMark();
+            old?.Dispose();
+        }
+
+        // the mark file's image (the file left unlocked), or null when it is missing or unreadable
+        private Bitmap ImgWatermark_LoadMark()
+        {
+            try
+            {
+                using (var file = new Bitmap(ImgWatermark_OpenImg_textBox.Text))
+                    return new Bitmap(file);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
         }
 
         private void ImgWatermark_Position_radioButton8_CheckedChanged(object sender, EventArgs e)
@@ -78,6 +118,49 @@ namespace 縮小革命
             SaveRadio(sender);
         }
 
-        private Bitmap ImgWatermark(Bitmap image) => image;
+        private Bitmap ImgWatermark(Bitmap image)
+        {
+            if (!ImgWatermark_Valid_checkBox.Checked)
+                return image;
+            using (Bitmap mark = ImgWatermark_LoadMark())
+            {
+                if (mark == null)
+                {
+                    if (!ImgWatermark_missing)
+                    {
+                        ImgWatermark_missing = true;
+                        ShowMessage("透かし画像を読み込めませんでした。透かしなしで変換します。\n" + ImgWatermark_OpenImg_textBox.Text, MessageBoxButtons.OK);
+                        // cleared once the batch is over
+                        BeginInvoke((Action)(() => ImgWatermark_missing = false));
+                    }
+                    return image;
+                }
+                // 【1】 そのまま / % of the target's width / % of its height, the mark's aspect kept
+                int width = mark.Width, height = mark.Height;
+                if (Settings.Default.ImgWatermark_Resize == 1)
+                {
+                    width = (int)(image.Width * ImgWatermark_Resize_numericUpDown1.Value / 100);
+                    height = mark.Height * width / mark.Width;
+                }
+                else if (Settings.Default.ImgWatermark_Resize == 2)
+                {
+                    height = (int)(image.Height * ImgWatermark_Resize_numericUpDown2.Value / 100);
+                    width = mark.Width * height / mark.Height;
+                }
+                // 【3】 column = position / 3, row = position % 3, then the offsets
+                int position = Settings.Default.ImgWatermark_Position;
+                int x = (image.Width - width) * (position / 3) / 2 + (int)ImgWatermark_Position_numericUpDownWidth.Value;
+                int y = (image.Height - height) * (position % 3) / 2 + (int)ImgWatermark_Position_numericUpDownHeight.Value;
+                // 【2】 opacity multiplied into the mark's alpha
+                var matrix = new ColorMatrix { Matrix33 = (float)ImgWatermark_Transparent_numericUpDown.Value / 255 };
+                using (var attributes = new ImageAttributes())
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    attributes.SetColorMatrix(matrix);
+                    g.DrawImage(mark, new Rectangle(x, y, width, height), 0, 0, mark.Width, mark.Height, GraphicsUnit.Pixel, attributes);
+                }
+            }
+            return image;
+        }
     }
 }
