@@ -49,7 +49,7 @@ namespace 縮小革命
         {
             try
             {
-                using (var file = new Bitmap(ImgWatermark_OpenImg_textBox.Text))
+                using (var file = new Bitmap(Settings.Default.ImgWatermark_OpenImg_textBox))
                     return new Bitmap(file);
             }
             catch (Exception)
@@ -120,7 +120,7 @@ namespace 縮小革命
 
         private Bitmap ImgWatermark(Bitmap image)
         {
-            if (!ImgWatermark_Valid_checkBox.Checked)
+            if (!Settings.Default.ImgWatermark_Valid_checkBox)
                 return image;
             using (Bitmap mark = ImgWatermark_LoadMark())
             {
@@ -129,7 +129,7 @@ namespace 縮小革命
                     if (!ImgWatermark_missing)
                     {
                         ImgWatermark_missing = true;
-                        ShowMessage("透かし画像を読み込めませんでした。透かしなしで変換します。\n" + ImgWatermark_OpenImg_textBox.Text, MessageBoxButtons.OK);
+                        ShowMessage("透かし画像を読み込めませんでした。透かしなしで変換します。\n" + Settings.Default.ImgWatermark_OpenImg_textBox, MessageBoxButtons.OK);
                         // cleared once the batch is over
                         BeginInvoke((Action)(() => ImgWatermark_missing = false));
                     }
@@ -139,20 +139,20 @@ namespace 縮小革命
                 int width = mark.Width, height = mark.Height;
                 if (Settings.Default.ImgWatermark_Resize == 1)
                 {
-                    width = (int)(image.Width * ImgWatermark_Resize_numericUpDown1.Value / 100);
+                    width = (int)(image.Width * Settings.Default.ImgWatermark_Resize_numericUpDown1 / 100);
                     height = mark.Height * width / mark.Width;
                 }
                 else if (Settings.Default.ImgWatermark_Resize == 2)
                 {
-                    height = (int)(image.Height * ImgWatermark_Resize_numericUpDown2.Value / 100);
+                    height = (int)(image.Height * Settings.Default.ImgWatermark_Resize_numericUpDown2 / 100);
                     width = mark.Width * height / mark.Height;
                 }
                 // 【3】 column = position / 3, row = position % 3, then the offsets
                 int position = Settings.Default.ImgWatermark_Position;
-                int x = (image.Width - width) * (position / 3) / 2 + (int)ImgWatermark_Position_numericUpDownWidth.Value;
-                int y = (image.Height - height) * (position % 3) / 2 + (int)ImgWatermark_Position_numericUpDownHeight.Value;
+                int x = (image.Width - width) * (position / 3) / 2 + (int)Settings.Default.ImgWatermark_Position_numericUpDownWidth;
+                int y = (image.Height - height) * (position % 3) / 2 + (int)Settings.Default.ImgWatermark_Position_numericUpDownHeight;
                 // 【2】 opacity multiplied into the mark's alpha
-                var matrix = new ColorMatrix { Matrix33 = (float)ImgWatermark_Transparent_numericUpDown.Value / 255 };
+                var matrix = new ColorMatrix { Matrix33 = (float)Settings.Default.ImgWatermark_Transparent_numericUpDown / 255 };
                 using (var attributes = new ImageAttributes())
                 using (Graphics g = Graphics.FromImage(image))
                 {
