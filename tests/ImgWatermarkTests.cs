@@ -24,7 +24,7 @@ namespace ImageShrinker.Tests
         static Window Open(string markName, int width, int height, Color color, System.Action<Settings> settings = null)
         {
             var w = new Window(s => { s.ImgWatermark_Valid_checkBox = true; s.Basic_Format = 3; s.Basic_Place = 2; settings?.Invoke(s); });
-            Settings.Default.Basic_Place_textBoxSavePlace = w.Dir;
+            Settings.Default.Basic_Place_textBoxSavePlace = Path.Combine(w.Dir, "out");
             w.Get<TabControl>("tabControlMain").SelectedIndex = 2;
             string mark = Png(Path.Combine(w.Dir, markName), width, height, color);
             w.Dialog = d => { ((OpenFileDialog)d).FileName = mark; return DialogResult.OK; };
@@ -32,11 +32,7 @@ namespace ImageShrinker.Tests
             return w;
         }
 
-        static string[] Convert(Window w, params string[] files)
-        {
-            w.Call("imgDragDrop", w.Form, new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
-            return Directory.GetFiles(w.Dir).Where(f => !files.Contains(f) && !f.EndsWith("mark.png")).OrderBy(f => f).ToArray();
-        }
+        static string[] Convert(Window w, params string[] files) => w.Form.ConvertFiles(files).ToArray();
 
         static Color Pixel(string file, int x, int y)
         {
@@ -75,9 +71,9 @@ namespace ImageShrinker.Tests
             {
                 string image = Png(Path.Combine(w.Dir, "a.png"), 200, 100, Color.White);
                 foreach (var (mode, position, dx, dy, rect) in new[] {
-                    (0, 0, 5, 7, new Rectangle(5, 7, 40, 20)),            // そのまま, 左上
-                    (1, 8, -10, -5, new Rectangle(90, 45, 100, 50)),       // 50% of the width, 右下
-                    (2, 4, 3, 0, new Rectangle(78, 37, 50, 25)) })        // 25% of the height, 中央
+                    (0, 6, -5, 7, new Rectangle(155, 7, 40, 20)),          // そのまま, 右上
+                    (1, 2, 10, -5, new Rectangle(10, 45, 100, 50)),        // 50% of the width, 左下
+                    (2, 7, -3, 0, new Rectangle(147, 37, 50, 25)) })       // 25% of the height, 右中
                 {
                     w.Get<RadioButton>("ImgWatermark_Resize_radioButton" + mode).Checked = true;
                     w.Get<RadioButton>("ImgWatermark_Position_radioButton" + position).Checked = true;
@@ -88,7 +84,6 @@ namespace ImageShrinker.Tests
                     Assert.Equal(Color.Blue.ToArgb(), Pixel(saved, rect.Right - 3, rect.Bottom - 3).ToArgb());
                     Assert.Equal(Color.White.ToArgb(), Pixel(saved, rect.Left - 2, rect.Top - 2).ToArgb());
                     Assert.Equal(Color.White.ToArgb(), Pixel(saved, rect.Right + 1, rect.Bottom + 1).ToArgb());
-                    File.Delete(saved);
                 }
             }
         }
