@@ -20,13 +20,13 @@ namespace ImageShrinker.Tests
             return path;
         }
 
-        // the window with 画像透かし on, PNG saved into w.Dir, and the mark chosen through 画像を選ぶ
-        static Window Open(string markName, int width, int height, Color color, System.Action<Settings> settings = null)
+        // the window with 画像透かし on, PNG saved into w.Dir/out, and the mark chosen through 画像を選ぶ
+        static Window Open(int width, int height, Color color, System.Action<Settings> settings = null)
         {
             var w = new Window(s => { s.ImgWatermark_Valid_checkBox = true; s.Basic_Format = 3; s.Basic_Place = 2; settings?.Invoke(s); });
             Settings.Default.Basic_Place_textBoxSavePlace = Path.Combine(w.Dir, "out");
             w.Get<TabControl>("tabControlMain").SelectedIndex = 2;
-            string mark = Png(Path.Combine(w.Dir, markName), width, height, color);
+            string mark = Png(Path.Combine(w.Dir, "mark.png"), width, height, color);
             w.Dialog = d => { ((OpenFileDialog)d).FileName = mark; return DialogResult.OK; };
             w.Call("ImgWatermark_OpenImg_button_Click");
             return w;
@@ -51,7 +51,7 @@ namespace ImageShrinker.Tests
                 Assert.Equal(new Size(30, 20), w.Get<PictureBox>("ImgWatermark_OpenImg_pictureBox").Image.Size);
             }
             File.Delete(saved);
-            using (var w = Open("mark.png", 40, 10, Color.Red))
+            using (var w = Open(40, 10, Color.Red))
             {
                 Assert.Equal(Path.Combine(w.Dir, "mark.png"), w.Get<TextBox>("ImgWatermark_OpenImg_textBox").Text);
                 Assert.Equal(new Size(40, 10), w.Get<PictureBox>("ImgWatermark_OpenImg_pictureBox").Image.Size);
@@ -67,7 +67,7 @@ namespace ImageShrinker.Tests
         [Fact]
         public void MarkPlaceAndSizeInSavedFile()
         {
-            using (var w = Open("mark.png", 40, 20, Color.Blue, s => { s.ImgWatermark_Resize_numericUpDown1 = 50; s.ImgWatermark_Resize_numericUpDown2 = 25; }))
+            using (var w = Open(40, 20, Color.Blue, s => { s.ImgWatermark_Resize_numericUpDown1 = 50; s.ImgWatermark_Resize_numericUpDown2 = 25; }))
             {
                 string image = Png(Path.Combine(w.Dir, "a.png"), 200, 100, Color.White);
                 foreach (var (mode, position, dx, dy, rect) in new[] {
@@ -92,7 +92,7 @@ namespace ImageShrinker.Tests
         [Fact]
         public void OpacityMultipliesTheMarksAlpha()
         {
-            using (var w = Open("mark.png", 10, 10, Color.FromArgb(128, 255, 0, 0), s => s.ImgWatermark_Transparent_numericUpDown = 128))
+            using (var w = Open(10, 10, Color.FromArgb(128, 255, 0, 0), s => s.ImgWatermark_Transparent_numericUpDown = 128))
             {
                 Color c = Pixel(Convert(w, Png(Path.Combine(w.Dir, "a.png"), 20, 20, Color.White)).Single(), 5, 5);
                 Assert.Equal(255, c.R);
@@ -105,7 +105,7 @@ namespace ImageShrinker.Tests
         [Fact]
         public void MissingMarkOneMessagePerBatchAndConversionGoesOn()
         {
-            using (var w = Open("mark.png", 10, 10, Color.Blue))
+            using (var w = Open(10, 10, Color.Blue))
             {
                 File.Delete(Settings.Default.ImgWatermark_OpenImg_textBox);
                 string[] saved = Convert(w, Png(Path.Combine(w.Dir, "a.png"), 20, 20, Color.White), Png(Path.Combine(w.Dir, "b.png"), 20, 20, Color.White));
