@@ -136,7 +136,8 @@ namespace 縮小革命
                 {
                     // すべて継承: all of IFD0 (with its Exif and GPS IFDs); 2: without GPS; 3: only the chosen tags of IFD0 and the Exif IFD
                     var chosen = s.Exif_ExifSuccession_ExifSetting.Split(',');
-                    bool Kept(IFDEntry entry) => s.Exif_ExifSuccession == 3 ? chosen.Contains(entry.Tag.ToString()) : s.Exif_ExifSuccession == 1 || entry.Tag != (ushort)IFDEntryTag.GPSIFD;
+                    // the image data of a TIFF or RAW source stays out
+                    bool Kept(IFDEntry entry) => entry is StripOffsetsIFDEntry || entry is SubIFDArrayEntry ? false : s.Exif_ExifSuccession == 3 ? chosen.Contains(entry.Tag.ToString()) : s.Exif_ExifSuccession == 1 || entry.Tag != (ushort)IFDEntryTag.GPSIFD;
                     foreach (var entry in from.Structure.Directories.Take(1).SelectMany(d => d.Values).Where(Kept))
                         tag.Structure.SetEntry(0, entry);
                     if (s.Exif_ExifSuccession == 3)
@@ -158,7 +159,7 @@ namespace 縮小革命
                 if (s.Exif_Option_checkBoxSoft)
                     tag.Software = s.Exif_Option_textBoxSoft;
                 if (s.Exif_Option_checkBoxComment)
-                    tag.ExifIFD.SetEntry(0, new UserCommentIFDEntry(0x9286, s.Exif_Option_textBoxComment));
+                    tag.ExifIFD.SetEntry(0, new UndefinedIFDEntry(0x9286, UserCommentIFDEntry.COMMENT_ASCII_CODE + ByteVector.FromString(s.Exif_Option_textBoxComment, StringType.Latin1)));
                 if (s.Exif_Option_checkBoxSatsueibi)
                 {
                     var date = s.Exif_Option_checkBoxSatsueibi_op ? from?.DateTimeOriginal : null;
