@@ -137,7 +137,8 @@ namespace 縮小革命
                     // すべて継承: all of IFD0 (with its Exif and GPS IFDs); 2: without GPS; 3: only the chosen tags of IFD0 and the Exif IFD
                     var chosen = s.Exif_ExifSuccession_ExifSetting.Split(',');
                     // the image data of a TIFF or RAW source stays out
-                    bool Kept(IFDEntry entry) => entry is StripOffsetsIFDEntry || entry is SubIFDArrayEntry ? false : s.Exif_ExifSuccession == 3 ? chosen.Contains(entry.Tag.ToString()) : s.Exif_ExifSuccession == 1 || entry.Tag != (ushort)IFDEntryTag.GPSIFD;
+                    bool Kept(IFDEntry entry) => !(entry is StripOffsetsIFDEntry || entry is SubIFDArrayEntry)
+                        && (s.Exif_ExifSuccession == 3 ? chosen.Contains(entry.Tag.ToString()) : s.Exif_ExifSuccession == 1 || entry.Tag != (ushort)IFDEntryTag.GPSIFD);
                     foreach (var entry in from.Structure.Directories.Take(1).SelectMany(d => d.Values).Where(Kept))
                         tag.Structure.SetEntry(0, entry);
                     if (s.Exif_ExifSuccession == 3)
@@ -165,8 +166,7 @@ namespace 縮小革命
                     var date = s.Exif_Option_checkBoxSatsueibi_op ? from?.DateTimeOriginal : null;
                     if (date == null)
                         date = s.Exif_Option_Satueibi == 0 ? DateTime.Now : s.Exif_Option_Satueibi == 2 ? s.dateTimePickerSatueibi : source.Path != null ? File.GetCreationTime(source.Path) : (DateTime?)null;
-                    if (date != null)
-                        tag.DateTimeOriginal = date;
+                    tag.DateTimeOriginal = date;
                 }
                 file.Save();
             }
