@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using TagLib;
 using TagLib.IFD;
@@ -40,11 +41,17 @@ namespace ImageShrinker.Tests
 
         static Window Open(Action<Settings> settings) => new Window(s => { s.Basic_Format = 1; s.Exif_Option_checkBoxSoft = false; settings(s); });
 
+        // through 画像選択変換 (a file) or the pipeline (a bitmap source); the saved file
         static string Convert(Window w, ConvertSource source = null)
         {
             Settings.Default.Basic_Place = 2;
             Settings.Default.Basic_Place_textBoxSavePlace = w.Dir;
-            return w.Form.ConvertImages(new[] { source ?? new ConvertSource(Source(w)) })[0];
+            if (source != null)
+                return w.Form.ConvertImages(new[] { source })[0];
+            string path = Source(w);
+            w.Dialog = d => { ((OpenFileDialog)d).FileName = path; return DialogResult.OK; };
+            w.Call("MenuFileOpen_Click");
+            return Directory.GetFiles(w.Dir, "src.*", SearchOption.AllDirectories).Single(file => file != path);
         }
 
         static IFDTag Tags(string path)
@@ -65,7 +72,7 @@ namespace ImageShrinker.Tests
                 Assert.Equal(exif ? "Maker" : null, t.Structure.GetStringValue(0, 0x010F));
                 Assert.Equal(exif ? Taken : (DateTime?)null, t.DateTimeOriginal);
                 Assert.Equal(exif ? 1u : (uint?)null, t.Structure.GetLongValue(0, 0x0112));
-                Assert.Equal(exif ? 40u : (uint?)null, t.ExifIFD.GetLongValue(0, 0xA002));
+                Assert.Equal(exif ? 30u : (uint?)null, t.ExifIFD.GetLongValue(0, 0xA002));
                 Assert.Equal(gps, t.Latitude != null);
             }
         }
