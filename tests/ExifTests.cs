@@ -80,7 +80,7 @@ namespace ImageShrinker.Tests
         [Fact]
         public void ChosenTagsOnlyFromTheDialog()
         {
-            using (var w = Open(s => w3(s)))
+            using (var w = Open(s => s.Exif_ExifSuccession = 3))
             {
                 w.Dialog = d =>
                 {
@@ -98,7 +98,6 @@ namespace ImageShrinker.Tests
                 Assert.Null(t.Structure.GetLongValue(0, 0x0112));
                 Assert.Null(t.Latitude);
             }
-            void w3(Settings s) => s.Exif_ExifSuccession = 3;
         }
 
         [Fact]
