@@ -47,6 +47,7 @@ namespace 縮小革命
             ShowSettings();
             Aspect_Valid_checkBox_CheckedChanged(this, EventArgs.Empty);
             ImgWatermark_Start();
+            Exif_Option_checkBoxSatsueibi_CheckedChanged(this, EventArgs.Empty);
         }
 
         // shows the settings that the designer doesn't bind
