@@ -48,6 +48,7 @@ namespace 縮小革命
             Aspect_Valid_checkBox_CheckedChanged(this, EventArgs.Empty);
             ImgWatermark_Start();
             Exif_Option_checkBoxSatsueibi_CheckedChanged(this, EventArgs.Empty);
+            ShowSwitches();
         }
 
         // shows the settings that the designer doesn't bind
