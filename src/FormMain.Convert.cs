@@ -116,7 +116,7 @@ namespace 縮小革命
 
         private void Basic_Place_buttonSavePlaceDialog_Click(object sender, EventArgs e)
         {
-            using (var dialog = new FolderBrowserDialog { Description = "保存先フォルダを選択してください", SelectedPath = Basic_Place_textBoxSavePlace.Text })
+            using (var dialog = new FolderBrowserDialog { Description = "保存先フォルダを選択してください", SelectedPath = Settings.Default.Basic_Place_textBoxSavePlace })
                 if (OpenDialog(dialog) == DialogResult.OK)
                     Basic_Place_textBoxSavePlace.Text = dialog.SelectedPath;
         }
@@ -287,8 +287,8 @@ namespace 縮小革命
             var outputs = new List<string>();
             if (Settings.Default.Basic_Size >= 5 && Settings.Default.Basic_Size <= 8 && SizeBox() == null)
             {
-                var boxes = FreeSizeBoxes();
-                ShowMessage("【1】サイズの「" + boxes[0].Text + " × " + boxes[1].Text + "」は正しいサイズではありません。\n幅と高さを1以上の整数で入力してください。", MessageBoxButtons.OK);
+                string n = Settings.Default.Basic_Size == 5 ? "" : (Settings.Default.Basic_Size - 4).ToString();
+                ShowMessage("【1】サイズの「" + Settings.Default["Basic_Size_textBoxSizeWidth" + n] + " × " + Settings.Default["Basic_Size_textBoxSizeHeight" + n] + "」は正しいサイズではありません。\n幅と高さを1以上の整数で入力してください。", MessageBoxButtons.OK);
                 return outputs;
             }
             var skipped = new List<string>();
@@ -304,7 +304,7 @@ namespace 縮小革命
                 image = Turn(image, source);
                 image = Cut(image);
                 image = AspectCut(image);
-                image = Resize(image);
+                image = ResizeImage(image);
                 if (adjust != null)
                     image = adjust(image);
                 image = Sharpen(image);
@@ -417,27 +417,20 @@ namespace 縮小革命
             int side = new[] { 0, 400, 640, 1024, 1280, 0, 0, 0, 0 }[choice];
             if (side > 0)
                 return new Size(side, side);
-            var boxes = FreeSizeBoxes();
-            return int.TryParse(boxes[0].Text, out int width) && int.TryParse(boxes[1].Text, out int height) && width > 0 && height > 0
+            string n = choice == 5 ? "" : (choice - 4).ToString();
+            return int.TryParse((string)Settings.Default["Basic_Size_textBoxSizeWidth" + n], out int width) && int.TryParse((string)Settings.Default["Basic_Size_textBoxSizeHeight" + n], out int height) && width > 0 && height > 0
                 ? new Size(width, height) : (Size?)null;
         }
 
-        // the chosen free size's width and height boxes
-        private TextBox[] FreeSizeBoxes() => new[]
-        {
-            new[] { Basic_Size_textBoxSizeWidth, Basic_Size_textBoxSizeHeight }, new[] { Basic_Size_textBoxSizeWidth2, Basic_Size_textBoxSizeHeight2 },
-            new[] { Basic_Size_textBoxSizeWidth3, Basic_Size_textBoxSizeHeight3 }, new[] { Basic_Size_textBoxSizeWidth4, Basic_Size_textBoxSizeHeight4 },
-        }[Settings.Default.Basic_Size - 5];
-
         // 【1】 the box by 基準, or the percentage; 画像の拡大はしない; 補間方式
-        private Bitmap Resize(Bitmap image)
+        private Bitmap ResizeImage(Bitmap image)
         {
             int choice = Settings.Default.Basic_Size;
             if (choice == 0)
                 return image;
             double w = image.Width, h = image.Height, scaleX, scaleY;
             if (choice == 9)
-                scaleX = scaleY = (double)Basic_Size_tnumericUpDownPercen.Value / 100;
+                scaleX = scaleY = (double)Settings.Default.Basic_Size_tnumericUpDownPercen / 100;
             else
             {
                 Size box = SizeBox().Value;
@@ -451,7 +444,7 @@ namespace 縮小革命
                     default: scaleX = W / w; scaleY = H / h; break;
                 }
             }
-            if (checkBoxNotEnlargement.Checked)
+            if (Settings.Default.checkBoxNotEnlargement)
             {
                 scaleX = Math.Min(scaleX, 1);
                 scaleY = Math.Min(scaleY, 1);
@@ -473,11 +466,11 @@ namespace 縮小革命
         // 【5】 ノイズ除去 (its strength in passes of 100%), then くっきり補正
         private Bitmap Sharpen(Bitmap image)
         {
-            if (Basic_NoiseReduction_radioButton.Checked)
-                for (double amount = (double)Basic_NoiseReduction_numericUpDown.Value / 100; amount > 0; amount--)
+            if (Settings.Default.Basic_NoiseReduction_radioButton)
+                for (double amount = (double)Settings.Default.Basic_NoiseReduction_numericUpDown / 100; amount > 0; amount--)
                     image = TowardMean(image, Math.Min(amount, 1));
-            if (Basic_Sharp_radioButton.Checked)
-                image = TowardMean(image, -(double)Basic_Sharp_numericUpDown.Value / 100);
+            if (Settings.Default.Basic_Sharp_radioButton)
+                image = TowardMean(image, -(double)Settings.Default.Basic_Sharp_numericUpDown / 100);
             return image;
         }
 
@@ -525,11 +518,11 @@ namespace 縮小革命
                 : source.Path == null ? "クリップボード_" + DateTime.Now.ToString("yyyyMMdd_HHmmss")
                 : Path.GetFileNameWithoutExtension(source.Path);
             string extension = extensions[Array.IndexOf(formats, format)];
-            if (Basic_Format_checkBoxLargeExtension.Checked)
+            if (Settings.Default.Basic_Format_checkBoxLargeExtension)
                 extension = extension.ToUpper();
             string folder = OutputFolder(source.Path == null ? null : Path.GetDirectoryName(source.Path));
             Directory.CreateDirectory(folder);
-            string output = Path.Combine(folder, Basic_SaveName_textBoxFront.Text + center + Basic_SaveName_textBoxBack.Text + extension);
+            string output = Path.Combine(folder, Settings.Default.Basic_SaveName_textBoxFront + center + Settings.Default.Basic_SaveName_textBoxBack + extension);
             if (format.Equals(ImageFormat.Jpeg))
                 using (var parameters = new EncoderParameters(1))
                 {
@@ -544,10 +537,10 @@ namespace 縮小革命
         // 【3】's folder: the source's folder (null: デスクトップ stands in), デスクトップ or 任意の場所, then the subfolder
         private string OutputFolder(string sourceFolder)
         {
-            string place = Settings.Default.Basic_Place == 2 ? Basic_Place_textBoxSavePlace.Text
+            string place = Settings.Default.Basic_Place == 2 ? Settings.Default.Basic_Place_textBoxSavePlace
                 : Settings.Default.Basic_Place == 1 || sourceFolder == null ? Environment.GetFolderPath(Environment.SpecialFolder.Desktop)
                 : sourceFolder;
-            return Basic_Place_checkBoxFolder.Checked ? Path.Combine(place, Basic_Place_textBoxFolderName.Text) : place;
+            return Settings.Default.Basic_Place_checkBoxFolder ? Path.Combine(place, Settings.Default.Basic_Place_textBoxFolderName) : place;
         }
 
         // the last batch's converted files, for クリップボードコピー's ">>"
@@ -560,13 +553,13 @@ namespace 縮小革命
                 return;
             lastOutputs = outputs;
             string folder = Path.GetDirectoryName(outputs.Last());
-            if (Basic_End_checkBoxEndMessage.Checked)
+            if (Settings.Default.Basic_End_checkBoxEndMessage)
                 ShowMessage(outputs.Count + "個のファイルを変換しました。\n保存先：" + folder, MessageBoxButtons.OK);
-            if (Basic_End_checkBoxPreview.Checked)
+            if (Settings.Default.Basic_End_checkBoxPreview)
                 Basic_End_linkLabelPreview_LinkClicked(this, null);
-            if (Basic_End_checkBoxClipboardCopy.Checked)
+            if (Settings.Default.Basic_End_checkBoxClipboardCopy)
                 Basic_End_linkLabelClipboardCopy_LinkClicked(this, null);
-            if (Basic_End_checkBoxFolderOpen.Checked)
+            if (Settings.Default.Basic_End_checkBoxFolderOpen)
                 Process.Start(folder);
         }
 

@@ -48,7 +48,6 @@ namespace 縮小革命
             foreach (string[] line in Slot(n).Split('\n').Skip(1).Select(line => line.Split('\t')))
                 SetSetting(Settings.Default.Properties[line[0]], Uri.UnescapeDataString(line[1]));
             loadedSlot = n;
-            ReadBindings(Controls);
             ShowSettings();
             ShowSlots();
         }
@@ -86,13 +85,12 @@ namespace 縮小革命
             foreach (SettingsProperty property in UserSettings(all))
                 SetSetting(property, (string)property.DefaultValue);
             loadedSlot = 0;
-            ReadBindings(Controls);
             ShowSettings();
             ShowSlots();
         }
 
         // bound controls read their settings again: under Mono they don't follow a changed setting
-        private static void ReadBindings(IEnumerable controls)
+        private void ReadBindings(IEnumerable controls)
         {
             foreach (Control control in controls.Cast<Control>().ToArray())
             {
@@ -140,7 +138,7 @@ namespace 縮小革命
                 Settings.Default.Basic_NoiseReduction_radioButton = form.Option_NoiseReduction_checkBox.Checked;
                 Settings.Default.Basic_NoiseReduction_numericUpDown = form.Option_NoiseReduction_numericUpDown.Value;
                 Settings.Default.checkBoxSimpleMode = form.Option_SimpleMode_checkBox.Checked;
-                ReadBindings(new Control[] { Basic_NoiseReduction_radioButton, Basic_NoiseReduction_numericUpDown, checkBoxSimpleMode });
+                ShowSettings();
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -22,6 +23,9 @@ namespace 縮小革命
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono writes a setting still at its default as empty: each is given its value first
+            foreach (SettingsPropertyValue value in Settings.Default.PropertyValues)
+                value.PropertyValue = value.PropertyValue;
             Settings.Default.Save();
         }
 
@@ -51,9 +55,10 @@ namespace 縮小革命
             ShowSwitches();
         }
 
-        // shows the settings that the designer doesn't bind
+        // shows every setting: the bound ones, then those that the designer doesn't bind
         private void ShowSettings()
         {
+            ReadBindings(Controls);
             Basic_Size_comboBoxSizeMode.SelectedIndex = Settings.Default.Basic_Size_comboBoxSizeMode;
             Basic_Size_comboBoxHokan.SelectedIndex = Settings.Default.Basic_Size_comboBoxHokan;
             dateTimePickerSatueibi.Value = Settings.Default.dateTimePickerSatueibi;

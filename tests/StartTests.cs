@@ -37,6 +37,8 @@ namespace ImageShrinker.Tests
                 Settings.Default.Reload();
                 Assert.Equal("kept_", Settings.Default.Basic_SaveName_textBoxFront);
                 Assert.False(Settings.Default.checkBoxTopMost);
+                Assert.Equal("縮小", Settings.Default.Basic_Place_textBoxFolderName);
+                Assert.Equal(new System.DateTime(2018, 1, 1), Settings.Default.dateTimePickerSatueibi);
             }
         }
     }
