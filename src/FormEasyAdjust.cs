@@ -75,14 +75,14 @@ namespace 縮小革命
                 Pick(files);
         }
 
-        // the picked files replace the earlier ones; the first is previewed, shrunk to the picture box
+        // the picked files replace the earlier ones; the first is previewed, shrunk to the picture box (blank if unreadable)
         private void Pick(string[] files)
         {
             Files = files;
             EasyAdjust_listBox.Items.Clear();
             EasyAdjust_listBox.Items.AddRange(files);
             preview?.Dispose();
-            using (var image = load(files[0]))
+            using (var image = load(files[0]) ?? new Bitmap(1, 1))
             {
                 float scale = Math.Min(1, Math.Min(318f / image.Width, 238f / image.Height));
                 preview = new Bitmap(image, Math.Max(1, (int)(image.Width * scale)), Math.Max(1, (int)(image.Height * scale)));

@@ -39,7 +39,8 @@ namespace 縮小革命
                 using (var g = Graphics.FromImage(screen))
                     g.CopyFromScreen(bounds.Location, Point.Empty, bounds.Size);
                 if (OpenDialog(form) == DialogResult.OK)
-                    ConvertImages(new[] { new ConvertSource(screen.Clone(form.Selection, screen.PixelFormat), false) });
+                    using (var region = screen.Clone(form.Selection, screen.PixelFormat))
+                        ConvertImages(new[] { new ConvertSource(region, false) });
             }
             Show();
         }
