@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using 縮小革命;
-using 縮小革命.Properties;
 
 namespace ImageShrinker.Tests
 {
@@ -42,7 +41,7 @@ namespace ImageShrinker.Tests
         {
             using (var w = new Window(s => { s.Basic_Format = 3; s.Basic_Place = 2; s.Basic_Place_checkBoxFolder = false; }))
             {
-                Settings.Default.Basic_Place_textBoxSavePlace = w.Dir;
+                w.Get<TextBox>("Basic_Place_textBoxSavePlace").Text = w.Dir;
                 string dark = Gray(Path.Combine(w.Dir, "in"), "dark.png", 60), light = Gray(Path.Combine(w.Dir, "in"), "light.png", 180);
                 Color preview = Color.Empty;
                 w.Dialog = d =>
@@ -66,7 +65,7 @@ namespace ImageShrinker.Tests
         {
             using (var w = new Window(s => { s.Basic_Format = 3; s.Basic_Place = 2; s.Basic_Place_checkBoxFolder = false; }))
             {
-                Settings.Default.Basic_Place_textBoxSavePlace = w.Dir;
+                w.Get<TextBox>("Basic_Place_textBoxSavePlace").Text = w.Dir;
                 string file = Gray(Path.Combine(w.Dir, "in"), "drop.png", 90);
                 w.Call("imgDragDrop", w.Form, Drop(file));
                 string clip = w.Form.ConvertImages(new[] { new ConvertSource(new Bitmap(5, 4), true) }).Single();
@@ -101,7 +100,7 @@ namespace ImageShrinker.Tests
         {
             using (var w = new Window(s => { s.Basic_Format = 0; s.Basic_Place = 2; s.Basic_Place_checkBoxFolder = false; }))
             {
-                Settings.Default.Basic_Place_textBoxSavePlace = w.Dir;
+                w.Get<TextBox>("Basic_Place_textBoxSavePlace").Text = w.Dir;
                 bool hidden = false;
                 w.Dialog = d =>
                 {
