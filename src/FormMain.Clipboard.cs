@@ -25,7 +25,7 @@ namespace 縮小革命
                 if (Clipboard.ContainsImage())
                     image = (Bitmap)Clipboard.GetImage();
                 if (image == null && Clipboard.ContainsFileDropList())
-                    files = Clipboard.GetFileDropList().Cast<string>().ToArray();
+                    files = Clipboard.GetFileDropList()?.Cast<string>().ToArray();
                 return true;
             }
 #pragma warning disable CS0618 // obsolete, but Mono throws it
