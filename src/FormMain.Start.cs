@@ -44,6 +44,7 @@ namespace 縮小革命
                 ["Exif_TimeStamp"] = new[] { Exif_TimeStamp_radioButton0, Exif_TimeStamp_radioButton1, Exif_TimeStamp_radioButton2, Exif_TimeStamp_radioButton3 },
             };
             ShowSettings();
+            Effect_Start();
         }
 
         // shows the settings that the designer doesn't bind
