@@ -53,6 +53,7 @@ namespace 縮小革命
             ImgWatermark_Start();
             Exif_Option_checkBoxSatsueibi_CheckedChanged(this, EventArgs.Empty);
             ShowSwitches();
+            Effect_Start();
         }
 
         // shows every setting: the bound ones, then those that the designer doesn't bind
