@@ -52,52 +52,62 @@ namespace 縮小革命
 
         private void Basic_Size_tnumericUpDownPercen_ValueChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizePercent.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizePercent.Checked = true;
         }
 
         private void Basic_Size_textBoxSizeWidth4_TextChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizeFree4.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizeFree4.Checked = true;
         }
 
         private void Basic_Size_textBoxSizeHeight4_TextChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizeFree4.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizeFree4.Checked = true;
         }
 
         private void Basic_Size_textBoxSizeWidth3_TextChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizeFree3.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizeFree3.Checked = true;
         }
 
         private void Basic_Size_textBoxSizeHeight3_TextChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizeFree3.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizeFree3.Checked = true;
         }
 
         private void Basic_Size_textBoxSizeWidth2_TextChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizeFree2.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizeFree2.Checked = true;
         }
 
         private void Basic_Size_textBoxSizeHeight2_TextChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizeFree2.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizeFree2.Checked = true;
         }
 
         private void Basic_Size_textBoxSizeWidth_TextChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizeFree.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizeFree.Checked = true;
         }
 
         private void Basic_Size_textBoxSizeHeight_TextChanged(object sender, EventArgs e)
         {
-            Basic_Size_radioButtonSizeFree.Checked = true;
+            if (!showingSettings)
+                Basic_Size_radioButtonSizeFree.Checked = true;
         }
 
         private void Basic_Sharp_numericUpDown_ValueChanged(object sender, EventArgs e)
         {
-            Basic_Sharp_radioButton.Checked = true;
+            if (!showingSettings)
+                Basic_Sharp_radioButton.Checked = true;
         }
 
         private void Basic_Format_checkBoxLargeExtension_CheckedChanged(object sender, EventArgs e)
@@ -327,7 +337,7 @@ namespace 縮小革命
             return outputs;
         }
 
-        // read from memory so that the file stays unlocked; null when it can't be read
+        // the source as a new bitmap, so that the file stays unlocked; null when it can't be read
         private Bitmap LoadImage(ConvertSource source)
         {
             if (source.Path == null)
@@ -337,16 +347,16 @@ namespace 縮小革命
             }
             try
             {
-                byte[] bytes = File.ReadAllBytes(source.Path);
-                var stream = rawExtensions.Contains(Path.GetExtension(source.Path).ToLower()) ? LargestJpeg(bytes) : new MemoryStream(bytes);
-                using (var image = Image.FromStream(stream))
+                // the file is held only while it is read (libgdiplus gives no EXIF from a stream of a file)
+                bool raw = rawExtensions.Contains(Path.GetExtension(source.Path).ToLower());
+                using (var image = raw ? Image.FromStream(LargestJpeg(File.ReadAllBytes(source.Path))) : Image.FromFile(source.Path))
                 {
                     source.Format = image.RawFormat;
                     source.Exif = image.PropertyItems;
                     return new Bitmap(image);
                 }
             }
-            catch (Exception e) when (e is ArgumentException || e is IOException)
+            catch (Exception e) when (e is ArgumentException || e is IOException || e is OutOfMemoryException)
             {
                 return null;
             }

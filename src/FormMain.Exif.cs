@@ -23,10 +23,9 @@ namespace 縮小革命
             panelExifOp.Enabled = Exif_Option_checkBoxSatsueibi.Checked;
         }
 
-        // a changed date checks its radio (not when ShowSettings shows the saved date)
         private void Exif_TimeStamp_dateTimePicker_ValueChanged(object sender, EventArgs e)
         {
-            if (Settings.Default.Exif_TimeStamp_dateTimePicker != Exif_TimeStamp_dateTimePicker.Value)
+            if (!showingSettings)
                 Exif_TimeStamp_radioButton3.Checked = true;
             Settings.Default.Exif_TimeStamp_dateTimePicker = Exif_TimeStamp_dateTimePicker.Value;
         }
@@ -63,7 +62,7 @@ namespace 縮小革命
 
         private void dateTimePickerSatueibi_ValueChanged(object sender, EventArgs e)
         {
-            if (Settings.Default.dateTimePickerSatueibi != dateTimePickerSatueibi.Value)
+            if (!showingSettings)
                 radioButtonExifOpSatueibi2.Checked = true;
             Settings.Default.dateTimePickerSatueibi = dateTimePickerSatueibi.Value;
         }

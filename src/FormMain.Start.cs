@@ -56,9 +56,13 @@ namespace 縮小革命
             Effect_Start();
         }
 
+        // while ShowSettings runs, a shown value doesn't check the radio that typing it would
+        private bool showingSettings;
+
         // shows every setting: the bound ones, then those that the designer doesn't bind
         private void ShowSettings()
         {
+            showingSettings = true;
             ReadBindings(Controls);
             Basic_Size_comboBoxSizeMode.SelectedIndex = Settings.Default.Basic_Size_comboBoxSizeMode;
             Basic_Size_comboBoxHokan.SelectedIndex = Settings.Default.Basic_Size_comboBoxHokan;
@@ -66,6 +70,7 @@ namespace 縮小革命
             Exif_TimeStamp_dateTimePicker.Value = Settings.Default.Exif_TimeStamp_dateTimePicker;
             foreach (var group in radioGroups)
                 group.Value[(int)Settings.Default[group.Key]].Checked = true;
+            showingSettings = false;
             ShowBasic();
         }
 

@@ -22,6 +22,7 @@ namespace ImageShrinker.Tests
             using (var w = Named("写真"))
             {
                 w.Get<RadioButton>("Basic_Format_radioButtonFormatGif").Checked = true;
+                w.Get<RadioButton>("Basic_Size_radioButtonSize640").Checked = true;
                 w.Get<TextBox>("Basic_SaveName_textBoxFront").Text = "a\tb%_";
                 Settings.Default.TextWatermark_Text_textBox = "1\r\n2";
                 Settings.Default.TextWatermark_Font_fontDialog = new Font("Arial", 11F, FontStyle.Bold);
@@ -29,10 +30,12 @@ namespace ImageShrinker.Tests
                 Assert.Equal("設定6：写真", w.Get<ToolStripMenuItem>("MenuSettingSave_Save6").Text);
                 w.Get<RadioButton>("Basic_Format_radioButtonFormatPng").Checked = true;
                 w.Get<TextBox>("Basic_SaveName_textBoxFront").Text = "c";
+                w.Get<TextBox>("Basic_Size_textBoxSizeWidth").Text = "300";
                 Settings.Default.TextWatermark_Text_textBox = "3";
                 Settings.Default.TextWatermark_Font_fontDialog = new Font("Arial", 8F);
                 w.Call("MenuSettingSave_Save6_Click");
                 Assert.True(w.Get<RadioButton>("Basic_Format_radioButtonFormatGif").Checked);
+                Assert.True(w.Get<RadioButton>("Basic_Size_radioButtonSize640").Checked); // the free size shown doesn't check its radio
                 Assert.Equal("a\tb%_", w.Get<TextBox>("Basic_SaveName_textBoxFront").Text);
                 Assert.Equal("1\r\n2", Settings.Default.TextWatermark_Text_textBox);
                 Assert.Equal(11F, Settings.Default.TextWatermark_Font_fontDialog.Size);
