@@ -55,6 +55,7 @@ namespace 縮小革命
             Exif_TimeStamp_dateTimePicker.Value = Settings.Default.Exif_TimeStamp_dateTimePicker;
             foreach (var group in radioGroups)
                 group.Value[(int)Settings.Default[group.Key]].Checked = true;
+            TextWatermark_ShowSettings();
         }
 
         // writes a checked radio's place in its group into the group's setting
