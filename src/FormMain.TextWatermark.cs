@@ -28,14 +28,15 @@ namespace 縮小革命
 
         private void TextWatermark_huchitori_buttonColorDialog_Click(object sender, EventArgs e)
         {
+            // the bound box shows the colour and writes it to its setting
             if (OpenDialog(TextWatermark_huchitori_colorDialog) == DialogResult.OK)
-                Settings.Default.TextWatermark_huchitori_colorDialog = TextWatermark_huchitori_colorDialog.Color;
+                TextWatermark_huchitori_textBoxColor.BackColor = TextWatermark_huchitori_colorDialog.Color;
         }
 
         private void TextWatermark_kage_buttonColorDialog_Click(object sender, EventArgs e)
         {
             if (OpenDialog(TextWatermark_kage_colorDialog) == DialogResult.OK)
-                Settings.Default.TextWatermark_kage_colorDialog = TextWatermark_kage_colorDialog.Color;
+                TextWatermark_kage_textBoxColor.BackColor = TextWatermark_kage_colorDialog.Color;
         }
 
         private void TextWatermark_Font_buttonFontDialog_Click(object sender, EventArgs e)
@@ -49,7 +50,7 @@ namespace 縮小革命
         private void TextWatermark_Font_buttonColorDialog_Click(object sender, EventArgs e)
         {
             if (OpenDialog(TextWatermark_Font_colorDialog) == DialogResult.OK)
-                Settings.Default.TextWatermark_Font_colorDialog = TextWatermark_Font_colorDialog.Color;
+                TextWatermark_Font_textBoxColor.BackColor = TextWatermark_Font_colorDialog.Color;
         }
 
         private void TextWatermark_Text_linkLabel22_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -170,8 +171,8 @@ namespace 縮小革命
         {
             if (OpenDialog(TextWatermark_Margin_colorDialog) != DialogResult.OK)
                 return;
-            // the designer names this one colour twice: the panel's and the dialog's
-            Settings.Default.TextWatermark_Margin_panel = TextWatermark_Margin_colorDialog.Color;
+            // the designer names this one colour twice: the panel's (bound) and the dialog's
+            TextWatermark_Margin_panel.BackColor = TextWatermark_Margin_colorDialog.Color;
             Settings.Default.TextWatermark_Margin_colorDialog = TextWatermark_Margin_colorDialog.Color;
         }
 
@@ -265,17 +266,26 @@ namespace 縮小革命
         }
 
         // the tags of the text replaced by the image's EXIF and file; what the image lacks becomes empty
-        private static string TextWatermark_Text(string text, ConvertSource source)
+        private string TextWatermark_Text(string text, ConvertSource source)
         {
             PropertyItem Item(int id) => source.Exif.FirstOrDefault(p => p.Id == id);
             string Ascii(int id) => Item(id) is PropertyItem p ? Encoding.UTF8.GetString(p.Value).TrimEnd('\0', ' ') : "";
-            int? Short(int id) => Item(id) is PropertyItem p ? BitConverter.ToUInt16(p.Value, 0) : (int?)null;
+            // GDI+ gives numbers little-endian, libgdiplus in the file's order: ResolutionUnit (1–3) tells which
+            bool big = Item(0x0128)?.Value[0] == 0;
+            long Number(byte[] value, int at, int size)
+            {
+                long n = 0;
+                for (int i = 0; i < size; i++)
+                    n = n << 8 | value[big ? at + i : at + size - 1 - i];
+                return n;
+            }
+            int? Short(int id) => Item(id) is PropertyItem p ? (int)Number(p.Value, 0, 2) : (int?)null;
             double? Ratio(int id)
             {
                 var p = Item(id);
                 if (p == null)
                     return null;
-                return p.Type == 10 ? (double)BitConverter.ToInt32(p.Value, 0) / BitConverter.ToInt32(p.Value, 4) : (double)BitConverter.ToUInt32(p.Value, 0) / BitConverter.ToUInt32(p.Value, 4);
+                return p.Type == 10 ? (double)(int)Number(p.Value, 0, 4) / (int)Number(p.Value, 4, 4) : (double)Number(p.Value, 0, 4) / Number(p.Value, 4, 4);
             }
             string date = Ascii(0x9003).PadRight(19);
             string Date(int start, int length) => date.Substring(start, length).Trim();
@@ -292,7 +302,7 @@ namespace 縮小革命
                 ["製造元"] = Ascii(0x010F),
                 ["機種"] = Ascii(0x0110),
                 ["露出時間"] = Ratio(0x829A) is double t ? (t < 1 ? "1/" + Math.Round(1 / t) : t + "s") : "",
-                ["F値"] = Ratio(0x829D) is double f ? "F" + f.ToString("0.0#") : "",
+                ["F値"] = Ratio(0x829D) is double f ? "F" + f.ToString("0.#") : "",
                 ["ISO"] = Short(0x8827)?.ToString() ?? "",
                 ["露出"] = Ratio(0x9204) is double ev ? ev.ToString("+0.0;-0.0;0") + "EV" : "",
                 ["焦点距離"] = Ratio(0x920A) is double mm ? mm.ToString("0.#") + "mm" : "",
@@ -302,7 +312,7 @@ namespace 縮小革命
                 ["作者"] = Ascii(0x013B),
                 ["ソフト名"] = Ascii(0x0131),
                 // UserComment: 8 bytes naming the character code, then the text
-                ["コメント"] = comment != null && comment.Value.Length > 8 ? (comment.Value[0] == 'U' ? Encoding.Unicode : Encoding.UTF8).GetString(comment.Value, 8, comment.Value.Length - 8).TrimEnd('\0', ' ') : "",
+                ["コメント"] = comment != null && comment.Value.Length > 8 ? (comment.Value[0] != 'U' ? Encoding.UTF8 : big ? Encoding.BigEndianUnicode : Encoding.Unicode).GetString(comment.Value, 8, comment.Value.Length - 8).TrimEnd('\0', ' ') : "",
                 ["ファイル名"] = Path.GetFileNameWithoutExtension(source.Path) ?? "",
                 ["拡張子"] = Path.GetExtension(source.Path)?.TrimStart('.') ?? "",
                 ["フルパス"] = source.Path ?? "",
@@ -320,23 +330,39 @@ namespace 縮小革命
             if (!s.TextWatermark_Valid_checkBox || string.IsNullOrWhiteSpace(text))
                 return image;
             int position = s.TextWatermark_Position, column = position / 3, row = position % 3, alpha = (int)s.TextWatermark_Transparent_numericUpDown;
-            float line = s.TextWatermark_huchitori_checkBox ? (float)s.TextWatermark_huchitori_numericUpDown : 0;
+            float outline = s.TextWatermark_huchitori_checkBox ? (float)s.TextWatermark_huchitori_numericUpDown : 0;
             var f = s.TextWatermark_Font_fontDialog;
-            using (var format = new StringFormat { Alignment = s.TextWatermark_Text_checkBoxTextAliginCent ? StringAlignment.Center : StringAlignment.Near })
             using (var path = new GraphicsPath())
             {
-                // the font's points as on a 96 dpi screen
-                path.AddString(text, f.FontFamily, (int)f.Style, f.SizeInPoints * 96 / 72, PointF.Empty, format);
-                var box = path.GetBounds();
-                box.Inflate(line, line);
-                int band = s.TextWatermark_Position_checkBoxMargin && position < 9 && row != 1 ? (int)Math.Ceiling(box.Height) : 0;
+                // one path a line, so that 文字を中央寄せ centres each line (libgdiplus centres only the whole block); points as on a 96 dpi screen
+                float em = f.SizeInPoints * 96 / 72, lineHeight = em * f.FontFamily.GetLineSpacing(f.Style) / f.FontFamily.GetEmHeight(f.Style);
+                var lines = text.Replace("\r", "").Split('\n');
+                RectangleF Bounds(string words)
+                {
+                    using (var line = new GraphicsPath())
+                    {
+                        line.AddString(words, f.FontFamily, (int)f.Style, em, PointF.Empty, StringFormat.GenericDefault);
+                        return line.GetBounds();
+                    }
+                }
+                float widest = lines.Max(words => Bounds(words).Width);
+                for (int i = 0; i < lines.Length; i++)
+                {
+                    var bounds = Bounds(lines[i]);
+                    float x = s.TextWatermark_Text_checkBoxTextAliginCent ? (widest - bounds.Width) / 2 - bounds.X : 0;
+                    path.AddString(lines[i], f.FontFamily, (int)f.Style, em, new PointF(x, i * lineHeight), StringFormat.GenericDefault);
+                }
+                var ink = path.GetBounds();
+                // whole pixels and one more each side (the fill reaches into the pixel past the path), so that the band holds all of the text
+                ink.Inflate(outline + 1, outline + 1);
+                var box = Rectangle.FromLTRB((int)Math.Floor(ink.Left), (int)Math.Floor(ink.Top), (int)Math.Ceiling(ink.Right), (int)Math.Ceiling(ink.Bottom));
+                int band = s.TextWatermark_Position_checkBoxMargin && position < 9 && row != 1 ? box.Height : 0;
                 var canvas = new Bitmap(image.Width, image.Height + band);
-                canvas.SetResolution(image.HorizontalResolution, image.VerticalResolution);
                 using (var g = Graphics.FromImage(canvas))
                 using (var margin = new SolidBrush(s.TextWatermark_Margin_panel))
                 using (var brush = new SolidBrush(Color.FromArgb(alpha, s.TextWatermark_Font_colorDialog)))
                 using (var shadow = new SolidBrush(Color.FromArgb(alpha, s.TextWatermark_kage_colorDialog)))
-                using (var pen = new Pen(Color.FromArgb(alpha, s.TextWatermark_huchitori_colorDialog), line * 2) { LineJoin = LineJoin.Round })
+                using (var pen = new Pen(Color.FromArgb(alpha, s.TextWatermark_huchitori_colorDialog), outline * 2) { LineJoin = LineJoin.Round })
                 {
                     g.FillRectangle(margin, 0, row == 0 ? 0 : image.Height, canvas.Width, band);
                     g.DrawImage(image, new Rectangle(0, row == 0 ? band : 0, image.Width, image.Height));
@@ -360,7 +386,7 @@ namespace 縮小革命
                             g.FillPath(shadow, path);
                             g.TranslateTransform(-kx, -ky);
                         }
-                        if (line > 0)
+                        if (outline > 0)
                             g.DrawPath(pen, path);
                         g.FillPath(brush, path);
                     }
