@@ -304,7 +304,7 @@ namespace 縮小革命
                 image = Turn(image, source);
                 image = Cut(image);
                 image = AspectCut(image);
-                image = Resize(image);
+                image = ResizeImage(image);
                 if (adjust != null)
                     image = adjust(image);
                 image = Sharpen(image);
@@ -423,7 +423,7 @@ namespace 縮小革命
         }
 
         // 【1】 the box by 基準, or the percentage; 画像の拡大はしない; 補間方式
-        private Bitmap Resize(Bitmap image)
+        private Bitmap ResizeImage(Bitmap image)
         {
             int choice = Settings.Default.Basic_Size;
             if (choice == 0)
@@ -454,12 +454,10 @@ namespace 縮小革命
                 return image;
             var resized = new Bitmap(width, height);
             using (var graphics = Graphics.FromImage(resized))
-            using (var attributes = new ImageAttributes())
             {
                 graphics.InterpolationMode = new[] { InterpolationMode.HighQualityBicubic, InterpolationMode.HighQualityBilinear, InterpolationMode.NearestNeighbor }[Settings.Default.Basic_Size_comboBoxHokan];
                 graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
-                attributes.SetWrapMode(WrapMode.TileFlipXY);
-                graphics.DrawImage(image, new Rectangle(0, 0, width, height), 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, attributes);
+                graphics.DrawImage(image, 0, 0, width, height);
             }
             image.Dispose();
             return resized;
@@ -526,11 +524,11 @@ namespace 縮小革命
             Directory.CreateDirectory(folder);
             string output = Path.Combine(folder, Settings.Default.Basic_SaveName_textBoxFront + center + Settings.Default.Basic_SaveName_textBoxBack + extension);
             if (format.Equals(ImageFormat.Jpeg))
-            {
-                var parameters = new EncoderParameters(1);
-                parameters.Param[0] = new EncoderParameter(Encoder.Quality, (long)Basic_Format_numericUpDownJpegQuality.Value);
-                image.Save(output, ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == ImageFormat.Jpeg.Guid), parameters);
-            }
+                using (var parameters = new EncoderParameters(1))
+                {
+                    parameters.Param[0] = new EncoderParameter(Encoder.Quality, (long)Basic_Format_numericUpDownJpegQuality.Value);
+                    image.Save(output, ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == ImageFormat.Jpeg.Guid), parameters);
+                }
             else
                 image.Save(output, format);
             return output;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -22,6 +23,9 @@ namespace 縮小革命
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono writes a setting still at its default as empty: each is given its value first
+            foreach (SettingsPropertyValue value in Settings.Default.PropertyValues)
+                value.PropertyValue = value.PropertyValue;
             Settings.Default.Save();
         }
 
@@ -45,11 +49,17 @@ namespace 縮小革命
             };
             Basic_Place_checkBoxFolder.CheckedChanged += (s, a) => ShowBasic();
             ShowSettings();
+            Aspect_Valid_checkBox_CheckedChanged(this, EventArgs.Empty);
+            ImgWatermark_Start();
+            Exif_Option_checkBoxSatsueibi_CheckedChanged(this, EventArgs.Empty);
+            ShowSwitches();
+            Effect_Start();
         }
 
-        // shows the settings that the designer doesn't bind
+        // shows every setting: the bound ones, then those that the designer doesn't bind
         private void ShowSettings()
         {
+            ReadBindings(Controls);
             Basic_Size_comboBoxSizeMode.SelectedIndex = Settings.Default.Basic_Size_comboBoxSizeMode;
             Basic_Size_comboBoxHokan.SelectedIndex = Settings.Default.Basic_Size_comboBoxHokan;
             dateTimePickerSatueibi.Value = Settings.Default.dateTimePickerSatueibi;
@@ -73,6 +83,8 @@ namespace 縮小革命
 
         private void FormMain_Shown(object sender, EventArgs e)
         {
+            if (Settings.Default.checkBoxClipboardAutoResize)
+                checkBoxClipboardAutoResize_CheckedChanged(this, EventArgs.Empty);
         }
 
         private void FormMain_Paint(object sender, PaintEventArgs e)
