@@ -72,6 +72,7 @@ namespace 縮小革命
                 group.Value[(int)Settings.Default[group.Key]].Checked = true;
             showingSettings = false;
             ShowBasic();
+            TextWatermark_ShowSettings();
         }
 
         // writes a checked radio's place in its group into the group's setting
