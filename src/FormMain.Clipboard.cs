@@ -90,7 +90,10 @@ namespace 縮小革命
             if (lastImage == null)
                 ShowMessage("まだ変換した画像がありません。", MessageBoxButtons.OK);
             else
+            {
                 Clipboard.SetImage(lastImage);
+                clipboardLast = ClipboardSeen(); // not new for 自動変換
+            }
         }
 
         private void クリップボード変換ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -20,7 +20,10 @@ namespace 縮小革命
             var files = new StringCollection();
             files.AddRange(lastOutputs.ToArray());
             if (files.Count > 0)
+            {
                 Clipboard.SetFileDropList(files);
+                clipboardLast = ClipboardSeen(); // not new for 自動変換
+            }
         }
 
         private void Basic_SaveName_buttonCenterFileName_Click(object sender, EventArgs e)

@@ -92,6 +92,9 @@ namespace ImageShrinker.Tests
                 w.Call("clipboardTimer_Tick");
                 Assert.Equal(new[] { "new.jpg" }, Array.ConvertAll(Outputs(w), Path.GetFileName));
                 Assert.Single(w.Messages);
+                w.Form.ConvertFiles(new[] { Path.Combine(w.Dir, "old.png") });
+                w.Call("clipboardTimer_Tick");
+                Assert.False(Directory.Exists(Path.Combine(w.Dir, "縮小", "縮小"))); // what 【7】 put there isn't new
             }
         }
     }
