@@ -94,7 +94,7 @@ namespace ImageShrinker.Tests
                 Assert.Single(w.Messages);
                 w.Form.ConvertFiles(new[] { Path.Combine(w.Dir, "old.png") });
                 w.Call("clipboardTimer_Tick");
-                Assert.False(Directory.Exists(Path.Combine(w.Dir, "縮小", "縮小"))); // what 【7】 put there isn't new
+                Assert.Equal(2, w.Messages.Count); // what 【7】 put there isn't new
             }
         }
     }
