@@ -150,6 +150,9 @@ namespace 縮小革命
                             ifd.SetLongValue(0, width, (uint)image.Width);
                             ifd.SetLongValue(0, (ushort)(width + 1), (uint)image.Height);
                         }
+                    // TagLib# writes a comment it has read back as UNICODE with UTF-8 bytes: the source's own bytes instead
+                    if (tag.ExifIFD.GetEntry(0, 0x9286) is UserCommentIFDEntry && source.Exif.FirstOrDefault(p => p.Id == 0x9286) is PropertyItem comment)
+                        tag.ExifIFD.SetEntry(0, new UndefinedIFDEntry(0x9286, new ByteVector(comment.Value)));
                 }
                 if (s.Exif_Option_checkBoxCopyright)
                     tag.Copyright = s.Exif_Option_textBoxCopyright;

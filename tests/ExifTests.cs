@@ -34,6 +34,7 @@ namespace ImageShrinker.Tests
                 t.ExifIFD.SetLongValue(0, 0xA002, 999);
                 t.ExifIFD.SetLongValue(0, 0xA003, 999);
                 t.Latitude = 35;
+                t.ExifIFD.SetEntry(0, new UndefinedIFDEntry(0x9286, UserCommentIFDEntry.COMMENT_ASCII_CODE + ByteVector.FromString("hi", StringType.Latin1)));
                 f.Save();
             }
             return path;
@@ -68,12 +69,16 @@ namespace ImageShrinker.Tests
         {
             using (var w = Open(s => { s.Exif_ExifSuccession = choice; s.Basic_Turn = 2; }))
             {
-                var t = Tags(Convert(w));
+                string output = Convert(w);
+                var t = Tags(output);
                 Assert.Equal(exif ? "Maker" : null, t.Structure.GetStringValue(0, 0x010F));
                 Assert.Equal(exif ? Taken : (DateTime?)null, t.DateTimeOriginal);
                 Assert.Equal(exif ? 1u : (uint?)null, t.Structure.GetLongValue(0, 0x0112));
                 Assert.Equal(exif ? 30u : (uint?)null, t.ExifIFD.GetLongValue(0, 0xA002));
                 Assert.Equal(gps, t.Latitude != null);
+                // the comment's bytes as they were (TagLib# alone can't tell ASCII from its own UNICODE)
+                using (var image = Image.FromFile(output))
+                    Assert.Equal(exif ? "ASCII\0\0\0hi" : null, image.PropertyItems.Where(p => p.Id == 0x9286).Select(p => System.Text.Encoding.ASCII.GetString(p.Value)).SingleOrDefault());
             }
         }
 
