@@ -112,10 +112,9 @@ namespace ImageShrinker.Tests
                     string file = White(w, order + ".jpg", 10, 10, ImageFormat.Jpeg);
                     using (var exiftool = Process.Start(new ProcessStartInfo("exiftool", $"-q -overwrite_original -ExifByteOrder={order} -DateTimeOriginal=\"2024:05:06 07:08:09\" -Make=Canon \"-Model=EOS R5\" -ExposureTime={time} -FNumber={f} -ISO=400 -ExposureCompensation={ev} -FocalLength=50 -MeteringMode#=5 -EXIF:Flash#={flash} -Copyright=山田 -Artist=太郎 -Software=GIMP -UserComment=こんにちは {file}") { UseShellExecute = false }))
                         exiftool.WaitForExit();
+                    // the EXIF as the conversion's load step reads it
                     var source = new ConvertSource(file);
-                    // the EXIF as LoadImage is to read it
-                    using (var image = Image.FromFile(file))
-                        source.Exif = image.PropertyItems;
+                    ((Bitmap)w.Call("LoadImage", source)).Dispose();
                     string values = order == "MM" ? "1/250|F2.8|400|+0.7EV|50mm|分割測光|発光" : "2s|F8|400|-0.3EV|50mm|分割測光|非発光";
                     Assert.Equal($"<2024|05|06|07|08|2024/05/06|Canon|EOS R5|{values}|山田|太郎|GIMP|こんにちは|{order}|jpg|{file}|>", w.Call("TextWatermark_Text", text, source));
                 }
