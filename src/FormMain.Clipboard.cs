@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using 縮小革命.Properties;
@@ -29,7 +30,7 @@ namespace 縮小革命
                 return true;
             }
 #pragma warning disable CS0618 // obsolete, but Mono throws it
-            catch (Exception e) when (e is ExecutionEngineException || e is NullReferenceException)
+            catch (Exception e) when (e is ExecutionEngineException || e is NullReferenceException || e is SerializationException)
 #pragma warning restore CS0618
             {
                 return false;

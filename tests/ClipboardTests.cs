@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -46,6 +47,21 @@ namespace ImageShrinker.Tests
                 Clipboard.SetText("text");
                 w.Call("クリップボード変換ToolStripMenuItem_Click");
                 Assert.Equal(new[] { "クリップボードに変換できる画像がありません。" }, w.Messages);
+            }
+        }
+
+        [Fact]
+        public void AnotherProgramsTextAfterOwnFileListIsSaidUnreadable()
+        {
+            using (var w = Open())
+            {
+                CopyFiles(w, "a.png");
+                w.Call("buttonClipboardResize_MouseEnter");
+                File.WriteAllText(Path.Combine(w.Dir, "a.txt"), "text");
+                Process.Start(new ProcessStartInfo("xclip", "-selection clipboard -i " + Path.Combine(w.Dir, "a.txt")) { UseShellExecute = false }).WaitForExit();
+                System.Threading.Thread.Sleep(500); // till xclip's child owns the clipboard
+                w.Get<Button>("buttonClipboardResize").PerformClick();
+                Assert.Equal(new[] { "クリップボードを読み取れません。" }, w.Messages);
             }
         }
 
