@@ -187,12 +187,12 @@ namespace ImageShrinker.Tests
         [Fact]
         public void EndOptionsAndTheirLinks()
         {
-            using (var w = OpenToOut(s => { s.Basic_End_checkBoxEndMessage = true; s.Basic_End_checkBoxPreview = true; s.Basic_End_checkBoxClipboardCopy = true; }))
+            using (var w = OpenToOut(s => { s.Basic_End_checkBoxEndMessage = true; s.Basic_End_checkBoxPreview = true; s.Basic_End_checkBoxClipboardCopy = true; s.Basic_End_checkBoxFolderOpen = true; }))
             {
                 string preview = null;
                 w.Dialog = d => { preview = Window.Field<Label>(d, "Preview_labelSize").Text; return DialogResult.OK; };
                 Drop(w, Picture(w, "a.png", 20, 10), Picture(w, "b.png", 30, 40));
-                Assert.Equal("2個のファイルを変換しました。\n保存先：" + Path.Combine(w.Dir, "out"), w.Messages.Single());
+                Assert.Equal("2個のファイルを変換しました。\n保存先：" + Path.Combine(w.Dir, "out"), w.Messages.First()); // then, under Mono, that the folder can't be opened
                 Assert.Equal("横 30 × 縦 40 px", preview);
                 Assert.Equal(new[] { Out(w, "a.jpg"), Out(w, "b.jpg") }, Clipboard.GetFileDropList().Cast<string>());
                 Clipboard.Clear();
