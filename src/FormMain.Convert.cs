@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
@@ -574,14 +572,7 @@ namespace 縮小革命
             if (Settings.Default.Basic_End_checkBoxClipboardCopy)
                 Basic_End_linkLabelClipboardCopy_LinkClicked(this, null);
             if (Settings.Default.Basic_End_checkBoxFolderOpen)
-                try
-                {
-                    Process.Start(folder);
-                }
-                catch (Win32Exception) // Mono here opens no folder
-                {
-                    ShowMessage("保存先フォルダを開けません。\n" + folder, MessageBoxButtons.OK);
-                }
+                OpenShell(folder);
         }
 
         // the 基本 tab's controls that follow its settings

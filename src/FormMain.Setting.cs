@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using 縮小革命.Properties;
@@ -275,7 +274,7 @@ namespace 縮小革命
             if (Settings.Default.公式サイト == "")
                 ShowMessage("公式サイトのアドレスが設定されていません。\n現在のバージョン：" + Text, MessageBoxButtons.OK);
             else
-                Process.Start(Settings.Default.公式サイト);
+                OpenShell(Settings.Default.公式サイト);
         }
 
         private void checkBoxTopMost_CheckedChanged(object sender, EventArgs e)

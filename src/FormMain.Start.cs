@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
+using System.Diagnostics;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -15,6 +16,19 @@ namespace 縮小革命
 
         // radio groups that the designer doesn't bind: setting name → radios in setting order
         private Dictionary<string, RadioButton[]> radioGroups;
+
+        // a folder or an address opened by the system (Mono here opens none: said instead)
+        private void OpenShell(string target)
+        {
+            try
+            {
+                Process.Start(target);
+            }
+            catch (Win32Exception)
+            {
+                ShowMessage("開けません。\n" + target, MessageBoxButtons.OK);
+            }
+        }
 
         private void buttonClose_Click(object sender, EventArgs e)
         {
