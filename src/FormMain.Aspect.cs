@@ -95,8 +95,7 @@ namespace 縮小革命
                 width = Math.Min(image.Width, (int)settings.Aspect_Size_numericUpDownWidth);
                 height = Math.Min(image.Height, (int)settings.Aspect_Size_numericUpDownHeight);
             }
-            int column = settings.Aspect_Position / 3, row = settings.Aspect_Position % 3;
-            var region = new Rectangle((image.Width - width) * column / 2, (image.Height - height) * row / 2, width, height);
+            var region = new Rectangle(NinePosition(image.Size, new Size(width, height), settings.Aspect_Position), new Size(width, height));
             Bitmap cut = image.Clone(region, image.PixelFormat);
             image.Dispose();
             return cut;

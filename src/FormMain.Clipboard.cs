@@ -138,14 +138,7 @@ namespace 縮小革命
         private void buttonClipboardResize_MouseEnter(object sender, EventArgs e)
         {
             if (ReadClipboard(out var image, out var files) && image == null && files != null)
-                try
-                {
-                    using (var file = new Bitmap(files[0]))
-                        image = new Bitmap(file);
-                }
-                catch (ArgumentException)
-                {
-                }
+                image = LoadImage(new ConvertSource(files[0]));
             pictureBoxPreview.Image?.Dispose();
             pictureBoxPreview.Image = image ?? Resources.クリップボード変換;
             labelMainYoko.Text = "横：" + (image?.Width.ToString() ?? "取得できません");

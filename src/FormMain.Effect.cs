@@ -11,7 +11,7 @@ namespace 縮小革命
     public partial class FormMain
     {
         // the controls that the check boxes govern, as the saved settings stand
-        private void Effect_Start()
+        private void Effect_ShowSettings()
         {
             Effect_WakuGousei_checkBox_CheckedChanged(this, EventArgs.Empty);
             Effect_Kadomarume_checkBox_CheckedChanged(this, EventArgs.Empty);

@@ -11,8 +11,8 @@ namespace 縮小革命
         // set while the batch that found the mark missing runs: one message per batch
         private bool ImgWatermark_missing;
 
-        // at start: the panel, the picture's fit and the saved mark
-        private void ImgWatermark_Start()
+        // the panel, the picture's fit and the mark as the settings say
+        private void ImgWatermark_ShowSettings()
         {
             ImgWatermark_Valid_checkBox_CheckedChanged(this, EventArgs.Empty);
             ImgWatermark_OpenImg_pictureBox_checkBox_CheckedChanged(this, EventArgs.Empty);
@@ -44,19 +44,8 @@ namespace 縮小革命
             old?.Dispose();
         }
 
-        // the mark file's image (the file left unlocked), or null when it is missing or unreadable
-        private Bitmap ImgWatermark_LoadMark()
-        {
-            try
-            {
-                using (var file = new Bitmap(Settings.Default.ImgWatermark_OpenImg_textBox))
-                    return new Bitmap(file);
-            }
-            catch (Exception)
-            {
-                return null;
-            }
-        }
+        // the mark file's image, or null when it is missing or unreadable
+        private Bitmap ImgWatermark_LoadMark() => LoadImage(new ConvertSource(Settings.Default.ImgWatermark_OpenImg_textBox));
 
         private void ImgWatermark_Position_radioButton8_CheckedChanged(object sender, EventArgs e)
         {
@@ -147,10 +136,10 @@ namespace 縮小革命
                     height = (int)(image.Height * Settings.Default.ImgWatermark_Resize_numericUpDown2 / 100);
                     width = mark.Width * height / mark.Height;
                 }
-                // 【3】 column = position / 3, row = position % 3, then the offsets
-                int position = Settings.Default.ImgWatermark_Position;
-                int x = (image.Width - width) * (position / 3) / 2 + (int)Settings.Default.ImgWatermark_Position_numericUpDownWidth;
-                int y = (image.Height - height) * (position % 3) / 2 + (int)Settings.Default.ImgWatermark_Position_numericUpDownHeight;
+                // 【3】 the position, then the offsets
+                Point place = NinePosition(image.Size, new Size(width, height), Settings.Default.ImgWatermark_Position);
+                int x = place.X + (int)Settings.Default.ImgWatermark_Position_numericUpDownWidth;
+                int y = place.Y + (int)Settings.Default.ImgWatermark_Position_numericUpDownHeight;
                 // 【2】 opacity multiplied into the mark's alpha
                 var matrix = new ColorMatrix { Matrix33 = (float)Settings.Default.ImgWatermark_Transparent_numericUpDown / 255 };
                 using (var attributes = new ImageAttributes())

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
+using System.Drawing;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -63,11 +64,7 @@ namespace 縮小革命
             };
             Basic_Place_checkBoxFolder.CheckedChanged += (s, a) => ShowBasic();
             ShowSettings();
-            Aspect_Valid_checkBox_CheckedChanged(this, EventArgs.Empty);
-            ImgWatermark_Start();
-            Exif_Option_checkBoxSatsueibi_CheckedChanged(this, EventArgs.Empty);
             ShowSwitches();
-            Effect_Start();
         }
 
         // while ShowSettings runs, a shown value doesn't check the radio that typing it would
@@ -86,8 +83,16 @@ namespace 縮小革命
                 group.Value[(int)Settings.Default[group.Key]].Checked = true;
             showingSettings = false;
             ShowBasic();
+            Effect_ShowSettings();
+            ImgWatermark_ShowSettings();
             TextWatermark_ShowSettings();
+            Aspect_Valid_checkBox_CheckedChanged(this, EventArgs.Empty);
+            Exif_Option_checkBoxSatsueibi_CheckedChanged(this, EventArgs.Empty);
         }
+
+        // JOBS.md's nine positions (column = position / 3, row = position % 3): where a box of size inner sits in outer
+        private static Point NinePosition(Size outer, Size inner, int position) =>
+            new Point((outer.Width - inner.Width) * (position / 3) / 2, (outer.Height - inner.Height) * (position % 3) / 2);
 
         // writes a checked radio's place in its group into the group's setting
         private void SaveRadio(object sender)

@@ -236,7 +236,7 @@ namespace 縮小革命
             TextWatermark_ShowMargin();
         }
 
-        // the panel, 余白 and the font as the settings say (start, 初期化)
+        // the panel, 余白 and the font as the settings say
         private void TextWatermark_ShowSettings()
         {
             TextWatermark_Valid_checkBox_CheckedChanged(TextWatermark_Valid_checkBox, EventArgs.Empty);
@@ -329,7 +329,7 @@ namespace 縮小革命
             string text = TextWatermark_Text(s.TextWatermark_Text_textBox, source);
             if (!s.TextWatermark_Valid_checkBox || string.IsNullOrWhiteSpace(text))
                 return image;
-            int position = s.TextWatermark_Position, column = position / 3, row = position % 3, alpha = (int)s.TextWatermark_Transparent_numericUpDown;
+            int position = s.TextWatermark_Position, row = position % 3, alpha = (int)s.TextWatermark_Transparent_numericUpDown;
             float outline = s.TextWatermark_huchitori_checkBox ? (float)s.TextWatermark_huchitori_numericUpDown : 0;
             var f = s.TextWatermark_Font_fontDialog;
             using (var path = new GraphicsPath())
@@ -375,7 +375,10 @@ namespace 縮小革命
                             for (float x = dx % box.Width - box.Width; x < canvas.Width; x += box.Width)
                                 places.Add(new PointF(x, y));
                     else
-                        places.Add(new PointF((canvas.Width - box.Width) * column / 2 + dx, (canvas.Height - box.Height) * row / 2 + dy));
+                    {
+                        Point place = NinePosition(canvas.Size, box.Size, position);
+                        places.Add(new PointF(place.X + dx, place.Y + dy));
+                    }
                     foreach (var place in places)
                     {
                         g.ResetTransform();
