@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 namespace 縮小革命
@@ -103,21 +102,13 @@ namespace 縮小革命
         }
 
         // the adjustment step, for the preview and the conversion: brightness shifts by up to ±half the range,
-        // contrast scales around the middle grey by 0…2 (−100…100; 0 leaves the image as it is)
+        // contrast scales around the middle grey by 0…2 (−100…100; 0 leaves the image as it is); each channel held to 0…255
         internal Bitmap Adjust(Bitmap image)
         {
-            float c = (float)(100 + EasyAdjust_numericUpDownContrast.Value) / 100;
-            float t = (1 - c) / 2 + (float)EasyAdjust_numericUpDownBrightness.Value / 200;
-            var matrix = new ColorMatrix(new[] { new[] { c, 0, 0, 0, 0 }, new[] { 0, c, 0, 0, 0 }, new[] { 0, 0, c, 0, 0 }, new float[] { 0, 0, 0, 1, 0 }, new[] { t, t, t, 0, 1 } });
-            var result = new Bitmap(image.Width, image.Height);
-            using (var attributes = new ImageAttributes())
-            using (var g = Graphics.FromImage(result))
-            {
-                attributes.SetColorMatrix(matrix);
-                g.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height), 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, attributes);
-            }
-            image.Dispose();
-            return result;
+            double c = (double)(100 + EasyAdjust_numericUpDownContrast.Value) / 100;
+            double t = ((1 - c) / 2 + (double)EasyAdjust_numericUpDownBrightness.Value / 200) * 255;
+            int Level(int v) => (int)Math.Min(255, Math.Max(0, Math.Round(v * c + t)));
+            return FormMain.MapPixels(image, p => Color.FromArgb(p.A, Level(p.R), Level(p.G), Level(p.B)));
         }
 
         protected override void Dispose(bool disposing)

@@ -123,7 +123,7 @@ namespace 縮小革命
         private static int Grey(Color c) => (int)Math.Round(0.299 * c.R + 0.587 * c.G + 0.114 * c.B);
 
         // each pixel through map, on a 32bppArgb copy
-        private static Bitmap MapPixels(Bitmap image, Func<Color, Color> map)
+        internal static Bitmap MapPixels(Bitmap image, Func<Color, Color> map)
         {
             Bitmap result = image.Clone(new Rectangle(Point.Empty, image.Size), PixelFormat.Format32bppArgb);
             image.Dispose();

@@ -17,14 +17,14 @@ namespace ImageShrinker.Tests
 
         private static DragEventArgs Drop(params string[] files) => new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
 
-        private static string Gray(string dir, string name, int v)
+        private static string Plain(string dir, string name, Color color)
         {
             Directory.CreateDirectory(dir);
             string file = Path.Combine(dir, name);
             using (var b = new Bitmap(8, 6))
             {
                 using (var g = Graphics.FromImage(b))
-                    g.Clear(Color.FromArgb(v, v, v));
+                    g.Clear(color);
                 b.Save(file, ImageFormat.Png);
             }
             return file;
@@ -42,7 +42,7 @@ namespace ImageShrinker.Tests
             using (var w = new Window(s => { s.Basic_Format = 3; s.Basic_Place = 2; s.Basic_Place_checkBoxFolder = false; }))
             {
                 w.Get<TextBox>("Basic_Place_textBoxSavePlace").Text = w.Dir;
-                string dark = Gray(Path.Combine(w.Dir, "in"), "dark.png", 60), light = Gray(Path.Combine(w.Dir, "in"), "light.png", 180);
+                string dark = Plain(Path.Combine(w.Dir, "in"), "dark.png", Color.FromArgb(60, 60, 60)), light = Plain(Path.Combine(w.Dir, "in"), "light.png", Color.FromArgb(180, 180, 180));
                 Color preview = Color.Empty;
                 w.Dialog = d =>
                 {
@@ -57,6 +57,20 @@ namespace ImageShrinker.Tests
                 Assert.InRange(Pixel(Path.Combine(w.Dir, "dark.png")).R, 51, 52);
                 Assert.InRange(Pixel(Path.Combine(w.Dir, "light.png")).G, 231, 232);
                 Assert.Equal(Pixel(Path.Combine(w.Dir, "dark.png")), preview);
+                // darkening: a channel below 0 is held at 0, not wrapped round; then コントラスト +50: (v − 127.5) × 1.5 + 127.5
+                string red = Plain(Path.Combine(w.Dir, "in"), "red.png", Color.FromArgb(253, 0, 30));
+                foreach (var (brightness, contrast, expected) in new[] { (-40, 0, Color.FromArgb(202, 0, 0)), (0, 50, Color.FromArgb(255, 0, 0)) })
+                {
+                    w.Dialog = d =>
+                    {
+                        Raise((Form)d, "OnDragDrop", Drop(red));
+                        Window.Field<NumericUpDown>(d, "EasyAdjust_numericUpDownBrightness").Value = brightness;
+                        Window.Field<NumericUpDown>(d, "EasyAdjust_numericUpDownContrast").Value = contrast;
+                        return DialogResult.OK;
+                    };
+                    w.Call("簡単画質調整変換ToolStripMenuItem_Click");
+                    Assert.Equal(expected.ToArgb(), Pixel(Path.Combine(w.Dir, "red.png")).ToArgb());
+                }
             }
         }
 
@@ -66,7 +80,7 @@ namespace ImageShrinker.Tests
             using (var w = new Window(s => { s.Basic_Format = 3; s.Basic_Place = 2; s.Basic_Place_checkBoxFolder = false; }))
             {
                 w.Get<TextBox>("Basic_Place_textBoxSavePlace").Text = w.Dir;
-                string file = Gray(Path.Combine(w.Dir, "in"), "drop.png", 90);
+                string file = Plain(Path.Combine(w.Dir, "in"), "drop.png", Color.FromArgb(90, 90, 90));
                 w.Call("imgDragDrop", w.Form, Drop(file));
                 string clip = w.Form.ConvertImages(new[] { new ConvertSource(new Bitmap(5, 4), true) }).Single();
                 var lines = Enumerable.Reverse(File.ReadAllLines(FormMain.HistoryFile)).Take(2).Select(line => line.Split('\t')).ToArray();
