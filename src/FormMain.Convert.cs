@@ -293,7 +293,7 @@ namespace 縮小革命
         // the last converted image, for the ">>" links and コピー
         internal Bitmap lastImage;
 
-        // converts each source in order (JOBS.md's order); 【7】 follows the whole batch; adjust is 簡単画質調整's step
+        // converts each source, a call a step in the order below; 【7】 follows the whole batch; adjust is 簡単画質調整's step
         internal List<string> ConvertImages(IList<ConvertSource> sources, Func<Bitmap, Bitmap> adjust = null)
         {
             var outputs = new List<string>();
@@ -350,8 +350,7 @@ namespace 縮小革命
             try
             {
                 // the file is held only while it is read (libgdiplus gives no EXIF from a stream of a file)
-                bool raw = rawExtensions.Contains(Path.GetExtension(source.Path).ToLower());
-                using (var image = raw ? Image.FromStream(LargestJpeg(File.ReadAllBytes(source.Path))) : Image.FromFile(source.Path))
+                using (var image = Raw(source) ? Image.FromStream(LargestJpeg(File.ReadAllBytes(source.Path))) : Image.FromFile(source.Path))
                 {
                     source.Format = image.RawFormat;
                     source.Exif = image.PropertyItems;
@@ -366,7 +365,12 @@ namespace 縮小革命
 
         private static readonly string[] rawExtensions = { ".crw", ".cr2", ".nef", ".pef", ".orf", ".arw", ".raw", ".dng" };
 
-        // a RAW file's largest embedded JPEG stream: FFD8, marker segments up to the scan (FFDA), then FFD9
+        private static bool Raw(ConvertSource source) => source.Path != null && rawExtensions.Contains(Path.GetExtension(source.Path).ToLower());
+
+        // frame markers but Huffman DCT's (FFC0…FFC2): lossless (a RAW's sensor data), hierarchical or arithmetic streams, no picture here
+        private static readonly byte[] otherFrames = { 0xC3, 0xC5, 0xC6, 0xC7, 0xC9, 0xCA, 0xCB, 0xCD, 0xCE, 0xCF };
+
+        // a RAW file's largest embedded JPEG picture: FFD8, marker segments up to the scan (FFDA) with a DCT frame, then FFD9
         private static MemoryStream LargestJpeg(byte[] bytes)
         {
             MemoryStream largest = null;
@@ -375,9 +379,9 @@ namespace 縮小革命
                 if (bytes[start] != 0xFF || bytes[start + 1] != 0xD8)
                     continue;
                 int end = start + 2;
-                while (end + 3 < bytes.Length && bytes[end] == 0xFF && bytes[end + 1] != 0xDA)
+                while (end + 3 < bytes.Length && bytes[end] == 0xFF && bytes[end + 1] != 0xDA && !otherFrames.Contains(bytes[end + 1]))
                     end += 2 + (bytes[end + 2] << 8 | bytes[end + 3]);
-                if (end + 3 >= bytes.Length || bytes[end] != 0xFF)
+                if (end + 3 >= bytes.Length || bytes[end] != 0xFF || bytes[end + 1] != 0xDA)
                     continue;
                 while (end + 1 < bytes.Length && (bytes[end] != 0xFF || bytes[end + 1] != 0xD9))
                     end++;
@@ -407,7 +411,7 @@ namespace 縮小革命
         // EXIF Orientation 1…8 as the turn that makes the picture stand upright
         private static readonly RotateFlipType[] orientationTurns = { RotateFlipType.RotateNoneFlipNone, RotateFlipType.RotateNoneFlipNone, RotateFlipType.RotateNoneFlipX, RotateFlipType.Rotate180FlipNone, RotateFlipType.RotateNoneFlipY, RotateFlipType.Rotate90FlipX, RotateFlipType.Rotate90FlipNone, RotateFlipType.Rotate270FlipX, RotateFlipType.Rotate270FlipNone };
 
-        // 【4】 なし / 自動 / 右に90° / 180° / 左に90°
+        // 【4】 なし / 自動 / 右に90° / 180° / 左に90°; 自動 turns a RAW whose preview has no Orientation by the RAW's own IFD0
         private Bitmap Turn(Bitmap image, ConvertSource source)
         {
             var turn = new[] { RotateFlipType.RotateNoneFlipNone, RotateFlipType.RotateNoneFlipNone, RotateFlipType.Rotate90FlipNone, RotateFlipType.Rotate180FlipNone, RotateFlipType.Rotate270FlipNone }[Settings.Default.Basic_Turn];
@@ -418,6 +422,8 @@ namespace 縮小革命
                 turn = orientationTurns[Math.Max(orientation.Value[0], orientation.Value[1]) % orientationTurns.Length];
                 orientation.Value = orientation.Value.Select(b => (byte)(b == 0 ? 0 : 1)).ToArray();
             }
+            else if (Settings.Default.Basic_Turn == 1 && Raw(source))
+                turn = orientationTurns[(int)(SourceExif(source)?.Orientation ?? 0) % orientationTurns.Length];
             image.RotateFlip(turn);
             return image;
         }
@@ -546,13 +552,13 @@ namespace 縮小革命
             return output;
         }
 
-        // 【3】's folder: the source's folder (null: デスクトップ stands in), デスクトップ or 任意の場所, then the subfolder
+        // 【3】's folder: the source's folder (null: デスクトップ stands in), デスクトップ or 任意の場所, then the subfolder (not for 任意の場所)
         private string OutputFolder(string sourceFolder)
         {
             string place = Settings.Default.Basic_Place == 2 ? Settings.Default.Basic_Place_textBoxSavePlace
                 : Settings.Default.Basic_Place == 1 || sourceFolder == null ? Environment.GetFolderPath(Environment.SpecialFolder.Desktop)
                 : sourceFolder;
-            return Settings.Default.Basic_Place_checkBoxFolder ? Path.Combine(place, Settings.Default.Basic_Place_textBoxFolderName) : place;
+            return Settings.Default.Basic_Place != 2 && Settings.Default.Basic_Place_checkBoxFolder ? Path.Combine(place, Settings.Default.Basic_Place_textBoxFolderName) : place;
         }
 
         // the last batch's converted files, for クリップボードコピー's ">>"
@@ -580,6 +586,7 @@ namespace 縮小革命
         {
             Basic_SaveName_buttonCenterFileName.Text = Settings.Default.Basic_SaveName_Renban ? "連番" : "ファイル名";
             Basic_Place_panelSavePlace.Visible = Basic_Place_radioButtonSavePlace2.Checked;
+            Basic_Place_panelSaveFolder.Visible = !Basic_Place_radioButtonSavePlace2.Checked;
             linkLabelFolderDelete.Visible = !Basic_Place_radioButtonSavePlace0.Checked && Basic_Place_checkBoxFolder.Checked;
             Basic_Format_numericUpDownJpegQuality.Enabled = Basic_Format_radioButtonFormatJpeg.Checked;
         }

@@ -103,7 +103,7 @@ namespace 縮小革命
             SaveRadio(sender);
         }
 
-        // the source file's EXIF (IFD0 with its sub-IFDs); null for a bitmap source or a file without one
+        // the source file's EXIF (IFD0 with its sub-IFDs); null for a bitmap source or a file without one that TagLib# reads
         private static IFDTag SourceExif(ConvertSource source)
         {
             if (source.Path == null)
@@ -113,7 +113,7 @@ namespace 縮小革命
                 using (var file = TagLib.File.Create(source.Path))
                     return file.GetTag(TagTypes.TiffIFD) as IFDTag;
             }
-            catch (UnsupportedFormatException)
+            catch (Exception e) when (e is UnsupportedFormatException || e is CorruptFileException)
             {
                 return null;
             }

@@ -90,7 +90,7 @@ namespace 縮小革命
             Exif_Option_checkBoxSatsueibi_CheckedChanged(this, EventArgs.Empty);
         }
 
-        // JOBS.md's nine positions (column = position / 3, row = position % 3): where a box of size inner sits in outer
+        // the nine positions, column = position / 3 (left, centre, right), row = position % 3 (top, middle, bottom): where a box of size inner sits in outer
         private static Point NinePosition(Size outer, Size inner, int position) =>
             new Point((outer.Width - inner.Width) * (position / 3) / 2, (outer.Height - inner.Height) * (position % 3) / 2);
 

@@ -18,7 +18,7 @@ namespace ImageShrinker.Tests
         {
             var w = new Window(settings);
             Settings.Default.Basic_Place = 2;
-            Settings.Default.Basic_Place_textBoxSavePlace = w.Dir;
+            Settings.Default.Basic_Place_textBoxSavePlace = Path.Combine(w.Dir, "縮小");
             return w;
         }
 

@@ -173,14 +173,21 @@ namespace ImageShrinker.Tests
         }
 
         [Fact]
-        public void RawReadThroughItsLargestJpeg()
+        public void RawReadThroughItsLargestPictureAndTurnedByItsOwnOrientation()
         {
-            using (var w = OpenToOut(s => s.Basic_Format = 0))
+            using (var w = OpenToOut(s => { s.Basic_Format = 0; s.Basic_Turn = 1; }))
             {
                 byte[] small = File.ReadAllBytes(Picture(w, "s.jpg", 16, 16, ImageFormat.Jpeg)), large = File.ReadAllBytes(Picture(w, "l.jpg", 64, 48, ImageFormat.Jpeg));
                 File.WriteAllBytes(Path.Combine(w.Dir, "a.NEF"), new byte[500].Concat(small).Concat(new byte[300]).Concat(large).Concat(new byte[200]).ToArray());
-                Drop(w, Path.Combine(w.Dir, "a.NEF"));
+                // a CR2 as Canon lays it out: IFD0 (StripOffsets, Orientation 6, StripByteCounts) with the preview, then a larger lossless (FFC3) sensor stream
+                byte[] Entry(ushort tag, ushort type, int value) => BitConverter.GetBytes(tag).Concat(BitConverter.GetBytes(type)).Concat(BitConverter.GetBytes(1)).Concat(BitConverter.GetBytes(value)).ToArray();
+                byte[] sensor = new byte[] { 0xFF, 0xD8, 0xFF, 0xC3, 0, 11, 8, 0, 16, 0, 16, 1, 1, 0x11, 0, 0xFF, 0xDA, 0, 8, 1, 1, 0, 0, 0, 0 }.Concat(Enumerable.Repeat((byte)0x55, 2 * large.Length)).Concat(new byte[] { 0xFF, 0xD9 }).ToArray();
+                File.WriteAllBytes(Path.Combine(w.Dir, "b.CR2"), new byte[] { 0x49, 0x49, 42, 0, 16, 0, 0, 0, 0x43, 0x52, 2, 0, 0, 0, 0, 0, 3, 0 }
+                    .Concat(Entry(0x0111, 4, 58)).Concat(Entry(0x0112, 3, 6)).Concat(Entry(0x0117, 4, large.Length)).Concat(new byte[4]).Concat(large).Concat(sensor).ToArray());
+                Drop(w, Path.Combine(w.Dir, "a.NEF"), Path.Combine(w.Dir, "b.CR2"));
+                Assert.Empty(w.Messages);
                 Assert.Equal(new Size(64, 48), SizeOf(Out(w, "a.jpg")));
+                Assert.Equal(new Size(48, 64), SizeOf(Out(w, "b.jpg")));
             }
         }
 
@@ -210,19 +217,33 @@ namespace ImageShrinker.Tests
             using (var w = Open(s => s.Basic_Place_checkBoxFolder = true))
             {
                 var link = w.Get<LinkLabel>("linkLabelFolderDelete");
-                Assert.True(link.Visible && w.Get<Panel>("Basic_Place_panelSavePlace").Visible);
+                Panel place = w.Get<Panel>("Basic_Place_panelSavePlace"), row = w.Get<Panel>("Basic_Place_panelSaveFolder");
+                Assert.True(place.Visible && !row.Visible);
                 w.Dialog = d => { ((FolderBrowserDialog)d).SelectedPath = w.Dir; return DialogResult.OK; };
                 w.Call("Basic_Place_buttonSavePlaceDialog_Click");
                 Assert.Equal(w.Dir, Settings.Default.Basic_Place_textBoxSavePlace);
                 Drop(w, Picture(w, "a.png", 10, 10));
-                w.Answer = DialogResult.No;
-                w.Call("linkLabelFolderDelete_LinkClicked", w.Form, null);
-                Assert.Single(Directory.GetFiles(Path.Combine(w.Dir, "縮小")));
-                w.Answer = DialogResult.Yes;
-                w.Call("linkLabelFolderDelete_LinkClicked", w.Form, null);
-                Assert.Empty(Directory.GetFiles(Path.Combine(w.Dir, "縮小")));
+                Assert.True(File.Exists(Path.Combine(w.Dir, "a.jpg")) && !Directory.Exists(Path.Combine(w.Dir, "縮小")));
+                // デスクトップ: here w.Dir (Mono reads it through XDG_CONFIG_HOME)
+                string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+                File.WriteAllText(Path.Combine(w.Dir, "user-dirs.dirs"), $"XDG_DESKTOP_DIR=\"{w.Dir}\"\n");
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", w.Dir);
+                try
+                {
+                    w.Get<RadioButton>("Basic_Place_radioButtonSavePlace1").Checked = true;
+                    Assert.True(link.Visible && row.Visible && !place.Visible);
+                    Drop(w, Path.Combine(w.Dir, "a.png"));
+                    w.Answer = DialogResult.No;
+                    w.Call("linkLabelFolderDelete_LinkClicked", w.Form, null);
+                    Assert.Single(Directory.GetFiles(Path.Combine(w.Dir, "縮小")));
+                    w.Answer = DialogResult.Yes;
+                    w.Call("linkLabelFolderDelete_LinkClicked", w.Form, null);
+                    Assert.Empty(Directory.GetFiles(Path.Combine(w.Dir, "縮小")));
+                }
+                finally { Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config); }
                 w.Get<RadioButton>("Basic_Place_radioButtonSavePlace0").Checked = true;
-                Assert.False(link.Visible || w.Get<Panel>("Basic_Place_panelSavePlace").Visible);
+                Assert.False(link.Visible || place.Visible);
+                Assert.True(row.Visible);
             }
         }
     }

@@ -46,7 +46,7 @@ namespace ImageShrinker.Tests
         static string Convert(Window w, ConvertSource source = null)
         {
             Settings.Default.Basic_Place = 2;
-            Settings.Default.Basic_Place_textBoxSavePlace = w.Dir;
+            Settings.Default.Basic_Place_textBoxSavePlace = Path.Combine(w.Dir, "縮小");
             if (source != null)
                 return w.Form.ConvertImages(new[] { source })[0];
             string path = Source(w);

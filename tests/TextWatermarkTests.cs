@@ -29,7 +29,7 @@ namespace ImageShrinker.Tests
         // the file dropped on the window, and its output read back
         static Bitmap Drop(Window w, string file)
         {
-            Settings.Default.Basic_Place_textBoxSavePlace = w.Dir;
+            Settings.Default.Basic_Place_textBoxSavePlace = Path.Combine(w.Dir, "縮小");
             w.Call("imgDragDrop", w.Form, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
             using (var saved = new Bitmap(Path.Combine(w.Dir, "縮小", Path.GetFileNameWithoutExtension(file) + ".png")))
                 return new Bitmap(saved);
