@@ -326,11 +326,22 @@ namespace 縮小革命
                 image = TextWatermark(image, source);
                 image = WakuGousei(image, source);
                 image = Kadomarume(image, source);
-                string output = SaveImage(image, source, outputs.Count);
+                string output;
+                try
+                {
+                    output = SaveImage(image, source, outputs);
+                }
+                catch (Exception e) when (e is ArgumentException || e is IOException || e is UnauthorizedAccessException || e is ExternalException)
+                {
+                    image.Dispose();
+                    ShowMessage("保存できなかったため、変換を中止しました。\n" + e.Message, MessageBoxButtons.OK);
+                    break;
+                }
                 WriteExif(source, output, image);
                 SetTimeStamp(source, output);
                 AddHistory(source, output, image);
                 outputs.Add(output);
+                lastImage?.Dispose();
                 lastImage = image;
             }
             if (skipped.Count > 0)
@@ -528,11 +539,11 @@ namespace 縮小革命
             return filtered;
         }
 
-        // 【6】 format, 【2】 name, 【3】 place
-        private string SaveImage(Bitmap image, ConvertSource source, int index)
+        // 【6】 format, 【2】 name, 【3】 place; numbered where it would write over its source or an earlier output of the batch
+        private string SaveImage(Bitmap image, ConvertSource source, List<string> outputs)
         {
             ImageFormat format = OutputFormat(source);
-            string center = Settings.Default.Basic_SaveName_Renban ? (index + 1).ToString("000")
+            string center = Settings.Default.Basic_SaveName_Renban ? (outputs.Count + 1).ToString("000")
                 : source.Path == null ? "クリップボード_" + DateTime.Now.ToString("yyyyMMdd_HHmmss")
                 : Path.GetFileNameWithoutExtension(source.Path);
             string extension = extensions[Array.IndexOf(formats, format)];
@@ -540,7 +551,10 @@ namespace 縮小革命
                 extension = extension.ToUpper();
             string folder = OutputFolder(source.Path == null ? null : Path.GetDirectoryName(source.Path));
             Directory.CreateDirectory(folder);
-            string output = Path.Combine(folder, Settings.Default.Basic_SaveName_textBoxFront + center + Settings.Default.Basic_SaveName_textBoxBack + extension);
+            string name = Settings.Default.Basic_SaveName_textBoxFront + center + Settings.Default.Basic_SaveName_textBoxBack;
+            string output = Path.Combine(folder, name + extension);
+            for (int k = 2; outputs.Append(source.Path).Contains(output, StringComparer.OrdinalIgnoreCase); k++)
+                output = Path.Combine(folder, name + "(" + k + ")" + extension);
             if (format.Equals(ImageFormat.Jpeg))
                 using (var parameters = new EncoderParameters(1))
                 {

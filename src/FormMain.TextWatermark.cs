@@ -301,7 +301,7 @@ namespace 縮小革命
                 ["撮影年月日"] = Date(0, 10).Replace(':', '/'),
                 ["製造元"] = Ascii(0x010F),
                 ["機種"] = Ascii(0x0110),
-                ["露出時間"] = Ratio(0x829A) is double t ? (t < 1 ? "1/" + Math.Round(1 / t) : t + "s") : "",
+                ["露出時間"] = Ratio(0x829A) is double t ? (t < 1 && Math.Abs(1 / t - Math.Round(1 / t)) < 0.05 ? "1/" + Math.Round(1 / t) : t + "s") : "",
                 ["F値"] = Ratio(0x829D) is double f ? "F" + f.ToString("0.#") : "",
                 ["ISO"] = Short(0x8827)?.ToString() ?? "",
                 ["露出"] = Ratio(0x9204) is double ev ? ev.ToString("+0.0;-0.0;0") + "EV" : "",

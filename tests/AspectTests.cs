@@ -76,7 +76,7 @@ namespace ImageShrinker.Tests
         {
             using (var w = new Window())
             {
-                var texts = new string[3];
+                var texts = new string[4];
                 w.Dialog = d =>
                 {
                     var form = (FormAspectCalculator)d;
@@ -86,10 +86,14 @@ namespace ImageShrinker.Tests
                     texts[1] = Window.Field<TextBox>(form, "Calc_Size_textBoxWidth").Text;
                     Window.Field<TextBox>(form, "Calc_Size_textBoxHeight").Text = "0";
                     texts[2] = Window.Field<TextBox>(form, "Calc_Size_textBoxWidth").Text;
+                    Window.Field<TextBox>(form, "Calc_Size_textBoxWidth").Text = "1920";
+                    Window.Field<TextBox>(form, "Calc_Ratio_textBoxWidth").Text = "16";
+                    Window.Field<TextBox>(form, "Calc_Ratio_textBoxHeight").Text = "9";
+                    texts[3] = Window.Field<TextBox>(form, "Calc_Size_textBoxHeight").Text;
                     return DialogResult.OK;
                 };
                 w.Call("縦横比計算機ToolStripMenuItem_Click");
-                Assert.Equal(new[] { "600", "1200", "" }, texts);
+                Assert.Equal(new[] { "600", "1200", "", "1080" }, texts);
             }
         }
     }

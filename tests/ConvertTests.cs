@@ -219,11 +219,18 @@ namespace ImageShrinker.Tests
                 var link = w.Get<LinkLabel>("linkLabelFolderDelete");
                 Panel place = w.Get<Panel>("Basic_Place_panelSavePlace"), row = w.Get<Panel>("Basic_Place_panelSaveFolder");
                 Assert.True(place.Visible && !row.Visible);
+                Drop(w, Picture(w, "a.png", 10, 10));
+                Assert.StartsWith("保存できなかったため", Assert.Single(w.Messages));
                 w.Dialog = d => { ((FolderBrowserDialog)d).SelectedPath = w.Dir; return DialogResult.OK; };
                 w.Call("Basic_Place_buttonSavePlaceDialog_Click");
                 Assert.Equal(w.Dir, Settings.Default.Basic_Place_textBoxSavePlace);
-                Drop(w, Picture(w, "a.png", 10, 10));
-                Assert.True(File.Exists(Path.Combine(w.Dir, "a.jpg")) && !Directory.Exists(Path.Combine(w.Dir, "縮小")));
+                // neither the source nor an earlier output of the batch is written over
+                string jpeg = Picture(w, "b.jpg", 40, 40, ImageFormat.Jpeg);
+                byte[] before = File.ReadAllBytes(jpeg);
+                Drop(w, Path.Combine(w.Dir, "a.png"), Picture(w, "a.gif", 20, 20, ImageFormat.Gif), jpeg);
+                Assert.Equal(new Size(20, 20), SizeOf(Path.Combine(w.Dir, "a(2).jpg")));
+                Assert.Equal(before, File.ReadAllBytes(jpeg));
+                Assert.True(File.Exists(Path.Combine(w.Dir, "a.jpg")) && File.Exists(Path.Combine(w.Dir, "b(2).jpg")) && !Directory.Exists(Path.Combine(w.Dir, "縮小")));
                 // デスクトップ: here w.Dir (Mono reads it through XDG_CONFIG_HOME)
                 string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
                 File.WriteAllText(Path.Combine(w.Dir, "user-dirs.dirs"), $"XDG_DESKTOP_DIR=\"{w.Dir}\"\n");

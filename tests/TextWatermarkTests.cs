@@ -107,7 +107,7 @@ namespace ImageShrinker.Tests
                 string text = Settings.Default.TextWatermark_Text_textBox;
                 Assert.Equal("<" + string.Concat(Enumerable.Range(1, 22).Select(i => "[" + w.Get<LinkLabel>("TextWatermark_Text_linkLabel" + i).Text + "]|")) + ">", text);
                 // both byte orders of EXIF (libgdiplus hands numbers over in the file's order)
-                foreach (var (order, time, f, ev, flash) in new[] { ("MM", "0.004", "2.8", "0.67", "1"), ("II", "2", "8", "-0.33", "16") })
+                foreach (var (order, time, f, ev, flash) in new[] { ("MM", "0.004", "2.8", "0.67", "1"), ("II", "0.8", "8", "-0.33", "16") })
                 {
                     string file = White(w, order + ".jpg", 10, 10, ImageFormat.Jpeg);
                     using (var exiftool = Process.Start(new ProcessStartInfo("exiftool", $"-q -overwrite_original -ExifByteOrder={order} -DateTimeOriginal=\"2024:05:06 07:08:09\" -Make=Canon \"-Model=EOS R5\" -ExposureTime={time} -FNumber={f} -ISO=400 -ExposureCompensation={ev} -FocalLength=50 -MeteringMode#=5 -EXIF:Flash#={flash} -Copyright=山田 -Artist=太郎 -Software=GIMP -UserComment=こんにちは {file}") { UseShellExecute = false }))
@@ -115,7 +115,7 @@ namespace ImageShrinker.Tests
                     // the EXIF as the conversion's load step reads it
                     var source = new ConvertSource(file);
                     ((Bitmap)w.Call("LoadImage", source)).Dispose();
-                    string values = order == "MM" ? "1/250|F2.8|400|+0.7EV|50mm|分割測光|発光" : "2s|F8|400|-0.3EV|50mm|分割測光|非発光";
+                    string values = order == "MM" ? "1/250|F2.8|400|+0.7EV|50mm|分割測光|発光" : "0.8s|F8|400|-0.3EV|50mm|分割測光|非発光";
                     Assert.Equal($"<2024|05|06|07|08|2024/05/06|Canon|EOS R5|{values}|山田|太郎|GIMP|こんにちは|{order}|jpg|{file}|>", w.Call("TextWatermark_Text", text, source));
                 }
                 string png = White(w, "none.png", 10, 10, ImageFormat.Png);
