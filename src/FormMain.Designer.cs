@@ -926,10 +926,10 @@ namespace 縮小革命
 			this.Aspect_Size_radioButton1.TabIndex = 35;
 			this.Aspect_Size_radioButton1.TabStop = true;
 			this.Aspect_Size_radioButton1.Text = "画像サイズで設定する";
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
+			this.InitializeWatermarkTabs();
+			this.InitializeEffectAndBasicTabs();
+			this.InitializeMenusAndBoundControls();
+			this.InitializeBoundControlsAndForm();
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace 縮小革命
 {
     public partial class FormMain : Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeMenusAndBoundControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             Basic_End_linkLabelClipboardCopy.Margin = new Padding(6, 0, 6, 0);

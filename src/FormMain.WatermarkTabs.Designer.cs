@@ -5,7 +5,7 @@ namespace 縮小革命
         /// <summary>
         /// Needs every control field already created; it only sets properties and hooks handlers.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeWatermarkTabs()
         {
 
             this.Aspect_Size_radioButton1.UseVisualStyleBackColor = true;

@@ -8,7 +8,7 @@ namespace 縮小革命
         /// デザイナー サポートに必要なメソッドです。このメソッドの内容を
         /// コード エディターで変更しないでください。
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeBoundControlsAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.ImgWatermark_Position_numericUpDownHeight.Value = global::縮小革命.Properties.Settings.Default.ImgWatermark_Position_numericUpDownHeight;

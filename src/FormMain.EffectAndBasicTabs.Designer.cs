@@ -10,7 +10,7 @@ namespace 縮小革命
         /// <summary>
         /// Only configures and wires controls, so every field it uses must already exist.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeEffectAndBasicTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             //
