@@ -48,7 +48,7 @@ namespace 縮小革命
                 ConvertFiles(MenuFileOpen_openFileDialog.FileNames);
         }
 
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void Basic_NoiseReduction_radioButton_CheckedChanged(object sender, EventArgs e)
         {
         }
 

@@ -504,7 +504,7 @@ namespace 縮小革命
             Basic_NoiseReduction_radioButton.Text = "ノイズ除去";
             Basic_NoiseReduction_radioButton.UseVisualStyleBackColor = true;
             Basic_NoiseReduction_radioButton.Visible = false;
-            Basic_NoiseReduction_radioButton.CheckedChanged += this.checkBox2_CheckedChanged;
+            Basic_NoiseReduction_radioButton.CheckedChanged += this.Basic_NoiseReduction_radioButton_CheckedChanged;
             // 
             // checkBoxClipboardAutoResize
             // 
