@@ -479,7 +479,7 @@ namespace 縮小革命
             // Basic_NoiseReduction_numericUpDown
             // 
             Basic_NoiseReduction_numericUpDown.BorderStyle = BorderStyle.FixedSingle;
-            Basic_NoiseReduction_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_NoiseReduction_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_NoiseReduction_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "Basic_NoiseReduction_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_NoiseReduction_numericUpDown.Location = new System.Drawing.Point(1578, 150);
             Basic_NoiseReduction_numericUpDown.Margin = new Padding(6);
             Basic_NoiseReduction_numericUpDown.Maximum = new decimal(new int[] { 500, 0, 0, 0 });
@@ -494,7 +494,7 @@ namespace 縮小革命
             // 
             Basic_NoiseReduction_radioButton.AutoSize = true;
             Basic_NoiseReduction_radioButton.Checked = global::縮小革命.Properties.Settings.Default.Basic_NoiseReduction_radioButton;
-            Basic_NoiseReduction_radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_NoiseReduction_radioButton", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_NoiseReduction_radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Basic_NoiseReduction_radioButton", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_NoiseReduction_radioButton.Location = new System.Drawing.Point(1430, 152);
             Basic_NoiseReduction_radioButton.Margin = new Padding(6);
             Basic_NoiseReduction_radioButton.Name = "Basic_NoiseReduction_radioButton";
@@ -511,7 +511,7 @@ namespace 縮小革命
             checkBoxClipboardAutoResize.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             checkBoxClipboardAutoResize.AutoSize = true;
             checkBoxClipboardAutoResize.Checked = global::縮小革命.Properties.Settings.Default.checkBoxClipboardAutoResize;
-            checkBoxClipboardAutoResize.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "checkBoxClipboardAutoResize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            checkBoxClipboardAutoResize.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "checkBoxClipboardAutoResize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             checkBoxClipboardAutoResize.ForeColor = System.Drawing.Color.White;
             checkBoxClipboardAutoResize.Location = new System.Drawing.Point(218, 758);
             checkBoxClipboardAutoResize.Margin = new Padding(6);
@@ -528,7 +528,7 @@ namespace 縮小革命
             checkBoxTopMost.AutoSize = true;
             checkBoxTopMost.Checked = global::縮小革命.Properties.Settings.Default.checkBoxTopMost;
             checkBoxTopMost.CheckState = CheckState.Checked;
-            checkBoxTopMost.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "checkBoxTopMost", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            checkBoxTopMost.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "checkBoxTopMost", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             checkBoxTopMost.ForeColor = System.Drawing.Color.White;
             checkBoxTopMost.Location = new System.Drawing.Point(38, 758);
             checkBoxTopMost.Margin = new Padding(6);
@@ -544,7 +544,7 @@ namespace 縮小革命
             checkBoxSimpleMode.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             checkBoxSimpleMode.AutoSize = true;
             checkBoxSimpleMode.Checked = global::縮小革命.Properties.Settings.Default.checkBoxSimpleMode;
-            checkBoxSimpleMode.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "checkBoxSimpleMode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            checkBoxSimpleMode.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "checkBoxSimpleMode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             checkBoxSimpleMode.ForeColor = System.Drawing.Color.White;
             checkBoxSimpleMode.Location = new System.Drawing.Point(1428, 102);
             checkBoxSimpleMode.Margin = new Padding(6);
@@ -560,7 +560,7 @@ namespace 縮小革命
             // 
             Basic_Place_textBoxSavePlace.BackColor = System.Drawing.Color.White;
             Basic_Place_textBoxSavePlace.BorderStyle = BorderStyle.FixedSingle;
-            Basic_Place_textBoxSavePlace.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Place_textBoxSavePlace", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Place_textBoxSavePlace.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Place_textBoxSavePlace", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Place_textBoxSavePlace.Font = new System.Drawing.Font("MS UI Gothic", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
             Basic_Place_textBoxSavePlace.Location = new System.Drawing.Point(6, 6);
             Basic_Place_textBoxSavePlace.Margin = new Padding(6);
@@ -574,7 +574,7 @@ namespace 縮小革命
             // Basic_Place_textBoxFolderName
             // 
             Basic_Place_textBoxFolderName.BorderStyle = BorderStyle.FixedSingle;
-            Basic_Place_textBoxFolderName.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Place_textBoxFolderName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Place_textBoxFolderName.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Place_textBoxFolderName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Place_textBoxFolderName.Location = new System.Drawing.Point(56, 6);
             Basic_Place_textBoxFolderName.Margin = new Padding(6);
             Basic_Place_textBoxFolderName.Name = "Basic_Place_textBoxFolderName";
@@ -587,7 +587,7 @@ namespace 縮小革命
             Basic_Place_checkBoxFolder.AutoSize = true;
             Basic_Place_checkBoxFolder.Checked = global::縮小革命.Properties.Settings.Default.Basic_Place_checkBoxFolder;
             Basic_Place_checkBoxFolder.CheckState = CheckState.Checked;
-            Basic_Place_checkBoxFolder.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Place_checkBoxFolder", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Place_checkBoxFolder.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Basic_Place_checkBoxFolder", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Place_checkBoxFolder.Location = new System.Drawing.Point(12, 12);
             Basic_Place_checkBoxFolder.Margin = new Padding(6);
             Basic_Place_checkBoxFolder.Name = "Basic_Place_checkBoxFolder";
@@ -597,7 +597,7 @@ namespace 縮小革命
             // 
             // Basic_Size_tnumericUpDownPercen
             // 
-            Basic_Size_tnumericUpDownPercen.DataBindings.Add(new System.Windows.Forms.Binding("Value", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_tnumericUpDownPercen", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_tnumericUpDownPercen.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "Basic_Size_tnumericUpDownPercen", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_tnumericUpDownPercen.DecimalPlaces = 1;
             Basic_Size_tnumericUpDownPercen.Increment = new decimal(new int[] { 5, 0, 0, 0 });
             Basic_Size_tnumericUpDownPercen.Location = new System.Drawing.Point(320, 210);
@@ -612,7 +612,7 @@ namespace 縮小革命
             // 
             // Basic_Size_textBoxSizeWidth4
             // 
-            Basic_Size_textBoxSizeWidth4.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeWidth4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_textBoxSizeWidth4.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeWidth4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_textBoxSizeWidth4.Location = new System.Drawing.Point(320, 164);
             Basic_Size_textBoxSizeWidth4.Margin = new Padding(6);
             Basic_Size_textBoxSizeWidth4.Name = "Basic_Size_textBoxSizeWidth4";
@@ -623,7 +623,7 @@ namespace 縮小革命
             // 
             // Basic_Size_textBoxSizeHeight4
             // 
-            Basic_Size_textBoxSizeHeight4.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeHeight4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_textBoxSizeHeight4.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeHeight4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_textBoxSizeHeight4.Location = new System.Drawing.Point(452, 164);
             Basic_Size_textBoxSizeHeight4.Margin = new Padding(6);
             Basic_Size_textBoxSizeHeight4.Name = "Basic_Size_textBoxSizeHeight4";
@@ -634,7 +634,7 @@ namespace 縮小革命
             // 
             // Basic_Size_textBoxSizeWidth3
             // 
-            Basic_Size_textBoxSizeWidth3.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeWidth3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_textBoxSizeWidth3.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeWidth3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_textBoxSizeWidth3.Location = new System.Drawing.Point(320, 120);
             Basic_Size_textBoxSizeWidth3.Margin = new Padding(6);
             Basic_Size_textBoxSizeWidth3.Name = "Basic_Size_textBoxSizeWidth3";
@@ -645,7 +645,7 @@ namespace 縮小革命
             // 
             // Basic_Size_textBoxSizeHeight3
             // 
-            Basic_Size_textBoxSizeHeight3.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeHeight3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_textBoxSizeHeight3.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeHeight3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_textBoxSizeHeight3.Location = new System.Drawing.Point(452, 120);
             Basic_Size_textBoxSizeHeight3.Margin = new Padding(6);
             Basic_Size_textBoxSizeHeight3.Name = "Basic_Size_textBoxSizeHeight3";
@@ -656,7 +656,7 @@ namespace 縮小革命
             // 
             // Basic_Size_textBoxSizeWidth2
             // 
-            Basic_Size_textBoxSizeWidth2.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeWidth2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_textBoxSizeWidth2.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeWidth2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_textBoxSizeWidth2.Location = new System.Drawing.Point(320, 76);
             Basic_Size_textBoxSizeWidth2.Margin = new Padding(6);
             Basic_Size_textBoxSizeWidth2.Name = "Basic_Size_textBoxSizeWidth2";
@@ -667,7 +667,7 @@ namespace 縮小革命
             // 
             // Basic_Size_textBoxSizeHeight2
             // 
-            Basic_Size_textBoxSizeHeight2.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeHeight2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_textBoxSizeHeight2.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeHeight2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_textBoxSizeHeight2.Location = new System.Drawing.Point(452, 76);
             Basic_Size_textBoxSizeHeight2.Margin = new Padding(6);
             Basic_Size_textBoxSizeHeight2.Name = "Basic_Size_textBoxSizeHeight2";
@@ -678,7 +678,7 @@ namespace 縮小革命
             // 
             // Basic_Size_textBoxSizeWidth
             // 
-            Basic_Size_textBoxSizeWidth.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeWidth", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_textBoxSizeWidth.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeWidth", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_textBoxSizeWidth.Location = new System.Drawing.Point(320, 32);
             Basic_Size_textBoxSizeWidth.Margin = new Padding(6);
             Basic_Size_textBoxSizeWidth.Name = "Basic_Size_textBoxSizeWidth";
@@ -689,7 +689,7 @@ namespace 縮小革命
             // 
             // Basic_Size_textBoxSizeHeight
             // 
-            Basic_Size_textBoxSizeHeight.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeHeight", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Size_textBoxSizeHeight.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_Size_textBoxSizeHeight", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Size_textBoxSizeHeight.Location = new System.Drawing.Point(452, 32);
             Basic_Size_textBoxSizeHeight.Margin = new Padding(6);
             Basic_Size_textBoxSizeHeight.Name = "Basic_Size_textBoxSizeHeight";
@@ -701,7 +701,7 @@ namespace 縮小革命
             // Basic_Sharp_numericUpDown
             // 
             Basic_Sharp_numericUpDown.BorderStyle = BorderStyle.FixedSingle;
-            Basic_Sharp_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Sharp_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Sharp_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "Basic_Sharp_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Sharp_numericUpDown.Location = new System.Drawing.Point(16, 66);
             Basic_Sharp_numericUpDown.Margin = new Padding(6);
             Basic_Sharp_numericUpDown.Maximum = new decimal(new int[] { 500, 0, 0, 0 });
@@ -716,7 +716,7 @@ namespace 縮小革命
             // 
             Basic_Sharp_radioButton.AutoSize = true;
             Basic_Sharp_radioButton.Checked = global::縮小革命.Properties.Settings.Default.Basic_Sharp_radioButton;
-            Basic_Sharp_radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Sharp_radioButton", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Sharp_radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Basic_Sharp_radioButton", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Sharp_radioButton.Location = new System.Drawing.Point(16, 34);
             Basic_Sharp_radioButton.Margin = new Padding(6);
             Basic_Sharp_radioButton.Name = "Basic_Sharp_radioButton";
@@ -730,7 +730,7 @@ namespace 縮小革命
             // 
             Basic_Format_checkBoxLargeExtension.AutoSize = true;
             Basic_Format_checkBoxLargeExtension.Checked = global::縮小革命.Properties.Settings.Default.Basic_Format_checkBoxLargeExtension;
-            Basic_Format_checkBoxLargeExtension.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_Format_checkBoxLargeExtension", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_Format_checkBoxLargeExtension.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Basic_Format_checkBoxLargeExtension", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_Format_checkBoxLargeExtension.Location = new System.Drawing.Point(10, 207);
             Basic_Format_checkBoxLargeExtension.Margin = new Padding(6);
             Basic_Format_checkBoxLargeExtension.Name = "Basic_Format_checkBoxLargeExtension";
@@ -747,7 +747,7 @@ namespace 縮小革命
             checkBoxNotEnlargement.AutoSize = true;
             checkBoxNotEnlargement.Checked = global::縮小革命.Properties.Settings.Default.checkBoxNotEnlargement;
             checkBoxNotEnlargement.CheckState = CheckState.Checked;
-            checkBoxNotEnlargement.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "checkBoxNotEnlargement", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            checkBoxNotEnlargement.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "checkBoxNotEnlargement", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             checkBoxNotEnlargement.ForeColor = System.Drawing.Color.Black;
             checkBoxNotEnlargement.Location = new System.Drawing.Point(16, 209);
             checkBoxNotEnlargement.Margin = new Padding(0);
@@ -761,7 +761,7 @@ namespace 縮小革命
             // 
             Basic_End_checkBoxEndMessage.AutoSize = true;
             Basic_End_checkBoxEndMessage.Checked = global::縮小革命.Properties.Settings.Default.Basic_End_checkBoxEndMessage;
-            Basic_End_checkBoxEndMessage.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_End_checkBoxEndMessage", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_End_checkBoxEndMessage.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Basic_End_checkBoxEndMessage", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_End_checkBoxEndMessage.Location = new System.Drawing.Point(16, 163);
             Basic_End_checkBoxEndMessage.Margin = new Padding(6);
             Basic_End_checkBoxEndMessage.Name = "Basic_End_checkBoxEndMessage";
@@ -776,7 +776,7 @@ namespace 縮小革命
             // 
             Basic_End_checkBoxPreview.AutoSize = true;
             Basic_End_checkBoxPreview.Checked = global::縮小革命.Properties.Settings.Default.Basic_End_checkBoxPreview;
-            Basic_End_checkBoxPreview.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_End_checkBoxPreview", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_End_checkBoxPreview.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Basic_End_checkBoxPreview", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_End_checkBoxPreview.Location = new System.Drawing.Point(16, 120);
             Basic_End_checkBoxPreview.Margin = new Padding(6);
             Basic_End_checkBoxPreview.Name = "Basic_End_checkBoxPreview";
@@ -790,7 +790,7 @@ namespace 縮小革命
             // 
             Basic_End_checkBoxClipboardCopy.AutoSize = true;
             Basic_End_checkBoxClipboardCopy.Checked = global::縮小革命.Properties.Settings.Default.Basic_End_checkBoxClipboardCopy;
-            Basic_End_checkBoxClipboardCopy.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_End_checkBoxClipboardCopy", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_End_checkBoxClipboardCopy.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Basic_End_checkBoxClipboardCopy", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_End_checkBoxClipboardCopy.Location = new System.Drawing.Point(16, 78);
             Basic_End_checkBoxClipboardCopy.Margin = new Padding(6);
             Basic_End_checkBoxClipboardCopy.Name = "Basic_End_checkBoxClipboardCopy";
@@ -805,7 +805,7 @@ namespace 縮小革命
             // 
             Basic_End_checkBoxFolderOpen.AutoSize = true;
             Basic_End_checkBoxFolderOpen.Checked = global::縮小革命.Properties.Settings.Default.Basic_End_checkBoxFolderOpen;
-            Basic_End_checkBoxFolderOpen.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_End_checkBoxFolderOpen", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_End_checkBoxFolderOpen.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Basic_End_checkBoxFolderOpen", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_End_checkBoxFolderOpen.Location = new System.Drawing.Point(16, 36);
             Basic_End_checkBoxFolderOpen.Margin = new Padding(6);
             Basic_End_checkBoxFolderOpen.Name = "Basic_End_checkBoxFolderOpen";
@@ -818,7 +818,7 @@ namespace 縮小革命
             // Basic_SaveName_textBoxFront
             // 
             Basic_SaveName_textBoxFront.BorderStyle = BorderStyle.FixedSingle;
-            Basic_SaveName_textBoxFront.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_SaveName_textBoxFront", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_SaveName_textBoxFront.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_SaveName_textBoxFront", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_SaveName_textBoxFront.Location = new System.Drawing.Point(6, 12);
             Basic_SaveName_textBoxFront.Margin = new Padding(6);
             Basic_SaveName_textBoxFront.Name = "Basic_SaveName_textBoxFront";
@@ -829,7 +829,7 @@ namespace 縮小革命
             // Basic_SaveName_textBoxBack
             // 
             Basic_SaveName_textBoxBack.BorderStyle = BorderStyle.FixedSingle;
-            Basic_SaveName_textBoxBack.DataBindings.Add(new System.Windows.Forms.Binding("Text", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Basic_SaveName_textBoxBack", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Basic_SaveName_textBoxBack.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::縮小革命.Properties.Settings.Default, "Basic_SaveName_textBoxBack", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Basic_SaveName_textBoxBack.Location = new System.Drawing.Point(442, 12);
             Basic_SaveName_textBoxBack.Margin = new Padding(6);
             Basic_SaveName_textBoxBack.Name = "Basic_SaveName_textBoxBack";
@@ -841,7 +841,7 @@ namespace 縮小革命
             // 
             Cut_checkBox.AutoSize = true;
             Cut_checkBox.Checked = global::縮小革命.Properties.Settings.Default.Cut_checkBox;
-            Cut_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Cut_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Cut_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Cut_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Cut_checkBox.Location = new System.Drawing.Point(16, 36);
             Cut_checkBox.Margin = new Padding(6);
             Cut_checkBox.Name = "Cut_checkBox";
@@ -852,7 +852,7 @@ namespace 縮小革命
             // 
             // Cut_numericUpDown
             // 
-            Cut_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Cut_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Cut_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "Cut_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Cut_numericUpDown.Increment = new decimal(new int[] { 5, 0, 0, 0 });
             Cut_numericUpDown.Location = new System.Drawing.Point(488, 32);
             Cut_numericUpDown.Margin = new Padding(6);
@@ -866,7 +866,7 @@ namespace 縮小革命
             // 
             Effect_WakuGousei_clip_checkBox.AutoSize = true;
             Effect_WakuGousei_clip_checkBox.Checked = global::縮小革命.Properties.Settings.Default.Effect_WakuGousei_clip_checkBox;
-            Effect_WakuGousei_clip_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Effect_WakuGousei_clip_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Effect_WakuGousei_clip_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Effect_WakuGousei_clip_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Effect_WakuGousei_clip_checkBox.Location = new System.Drawing.Point(10, 30);
             Effect_WakuGousei_clip_checkBox.Margin = new Padding(4);
             Effect_WakuGousei_clip_checkBox.Name = "Effect_WakuGousei_clip_checkBox";
@@ -879,7 +879,7 @@ namespace 縮小革命
             // 
             Effect_WakuGousei_panel.BackColor = global::縮小革命.Properties.Settings.Default.Effect_WakuGousei_colorDialog;
             Effect_WakuGousei_panel.BorderStyle = BorderStyle.FixedSingle;
-            Effect_WakuGousei_panel.DataBindings.Add(new System.Windows.Forms.Binding("BackColor", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Effect_WakuGousei_colorDialog", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Effect_WakuGousei_panel.DataBindings.Add(new System.Windows.Forms.Binding("BackColor", global::縮小革命.Properties.Settings.Default, "Effect_WakuGousei_colorDialog", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Effect_WakuGousei_panel.Location = new System.Drawing.Point(698, 34);
             Effect_WakuGousei_panel.Margin = new Padding(6);
             Effect_WakuGousei_panel.Name = "Effect_WakuGousei_panel";
@@ -888,7 +888,7 @@ namespace 縮小革命
             // 
             // Effect_WakuGousei_Size
             // 
-            Effect_WakuGousei_Size.DataBindings.Add(new System.Windows.Forms.Binding("Value", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Effect_WakuGousei_Size", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Effect_WakuGousei_Size.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "Effect_WakuGousei_Size", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Effect_WakuGousei_Size.Location = new System.Drawing.Point(464, 34);
             Effect_WakuGousei_Size.Margin = new Padding(6);
             Effect_WakuGousei_Size.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
@@ -902,7 +902,7 @@ namespace 縮小革命
             // 
             Effect_WakuGousei_checkBox.AutoSize = true;
             Effect_WakuGousei_checkBox.Checked = global::縮小革命.Properties.Settings.Default.Effect_WakuGousei_checkBox;
-            Effect_WakuGousei_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Effect_WakuGousei_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Effect_WakuGousei_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Effect_WakuGousei_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Effect_WakuGousei_checkBox.Location = new System.Drawing.Point(16, 36);
             Effect_WakuGousei_checkBox.Margin = new Padding(6);
             Effect_WakuGousei_checkBox.Name = "Effect_WakuGousei_checkBox";
@@ -916,7 +916,7 @@ namespace 縮小革命
             // 
             Effect_AdobeRgbToSrgb_checkBox.AutoSize = true;
             Effect_AdobeRgbToSrgb_checkBox.Checked = global::縮小革命.Properties.Settings.Default.Effect_AdobeRgbToSrgb_checkBox;
-            Effect_AdobeRgbToSrgb_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Effect_AdobeRgbToSrgb_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Effect_AdobeRgbToSrgb_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Effect_AdobeRgbToSrgb_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Effect_AdobeRgbToSrgb_checkBox.Location = new System.Drawing.Point(16, 42);
             Effect_AdobeRgbToSrgb_checkBox.Margin = new Padding(6);
             Effect_AdobeRgbToSrgb_checkBox.Name = "Effect_AdobeRgbToSrgb_checkBox";
@@ -930,7 +930,7 @@ namespace 縮小革命
             // 
             Effect_Kadomarume_checkBox.AutoSize = true;
             Effect_Kadomarume_checkBox.Checked = global::縮小革命.Properties.Settings.Default.Effect_Kadomarume_checkBox;
-            Effect_Kadomarume_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "Effect_Kadomarume_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            Effect_Kadomarume_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "Effect_Kadomarume_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             Effect_Kadomarume_checkBox.Location = new System.Drawing.Point(16, 36);
             Effect_Kadomarume_checkBox.Margin = new Padding(6);
             Effect_Kadomarume_checkBox.Name = "Effect_Kadomarume_checkBox";
@@ -944,7 +944,7 @@ namespace 縮小革命
             // 
             ImgWatermark_OpenImg_pictureBox_checkBox.AutoSize = true;
             ImgWatermark_OpenImg_pictureBox_checkBox.Checked = global::縮小革命.Properties.Settings.Default.ImgWatermark_OpenImg_pictureBox_checkBox;
-            ImgWatermark_OpenImg_pictureBox_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "ImgWatermark_OpenImg_pictureBox_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            ImgWatermark_OpenImg_pictureBox_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "ImgWatermark_OpenImg_pictureBox_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             ImgWatermark_OpenImg_pictureBox_checkBox.Location = new System.Drawing.Point(688, 486);
             ImgWatermark_OpenImg_pictureBox_checkBox.Margin = new Padding(6);
             ImgWatermark_OpenImg_pictureBox_checkBox.Name = "ImgWatermark_OpenImg_pictureBox_checkBox";
@@ -956,7 +956,7 @@ namespace 縮小革命
             // 
             // ImgWatermark_Position_numericUpDownHeight
             // 
-            ImgWatermark_Position_numericUpDownHeight.DataBindings.Add(new System.Windows.Forms.Binding("Value", (System.ComponentModel.INotifyPropertyChanged)global::縮小革命.Properties.Settings.Default, "ImgWatermark_Position_numericUpDownHeight", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            ImgWatermark_Position_numericUpDownHeight.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Position_numericUpDownHeight", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             ImgWatermark_Position_numericUpDownHeight.Increment = new decimal(new int[] { 10, 0, 0, 0 });
             ImgWatermark_Position_numericUpDownHeight.Location = new System.Drawing.Point(494, 100);
             ImgWatermark_Position_numericUpDownHeight.Margin = new Padding(6);
