@@ -12,7 +12,8 @@ namespace 縮小革命
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.ImgWatermark_Position_numericUpDownHeight.Value = global::縮小革命.Properties.Settings.Default.ImgWatermark_Position_numericUpDownHeight;
-            this.ImgWatermark_Position_numericUpDownWidth.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Position_numericUpDownWidth", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); this.ImgWatermark_Position_numericUpDownWidth.Increment = new decimal(new int[] {
+            this.ImgWatermark_Position_numericUpDownWidth.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Position_numericUpDownWidth", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.ImgWatermark_Position_numericUpDownWidth.Increment = new decimal(new int[] {
             10,
             0,
             0,
@@ -50,7 +51,8 @@ namespace 縮小革命
             // 
             // ImgWatermark_Resize_numericUpDown2
             // 
-            this.ImgWatermark_Resize_numericUpDown2.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Resize_numericUpDown2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); this.ImgWatermark_Resize_numericUpDown2.Increment = new decimal(new int[] {
+            this.ImgWatermark_Resize_numericUpDown2.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Resize_numericUpDown2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.ImgWatermark_Resize_numericUpDown2.Increment = new decimal(new int[] {
             10,
             0,
             0,
@@ -74,7 +76,8 @@ namespace 縮小革命
             // 
             // ImgWatermark_Resize_numericUpDown1
             // 
-            this.ImgWatermark_Resize_numericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Resize_numericUpDown1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); this.ImgWatermark_Resize_numericUpDown1.Increment = new decimal(new int[] {
+            this.ImgWatermark_Resize_numericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Resize_numericUpDown1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.ImgWatermark_Resize_numericUpDown1.Increment = new decimal(new int[] {
             10,
             0,
             0,
@@ -98,7 +101,8 @@ namespace 縮小革命
             // 
             // ImgWatermark_Transparent_numericUpDown
             // 
-            this.ImgWatermark_Transparent_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Transparent_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); this.ImgWatermark_Transparent_numericUpDown.Increment = new decimal(new int[] {
+            this.ImgWatermark_Transparent_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "ImgWatermark_Transparent_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.ImgWatermark_Transparent_numericUpDown.Increment = new decimal(new int[] {
             5,
             0,
             0,
@@ -275,7 +279,8 @@ namespace 縮小革命
             // 
             // TextWatermark_Transparent_numericUpDown
             // 
-            this.TextWatermark_Transparent_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "TextWatermark_Transparent_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); this.TextWatermark_Transparent_numericUpDown.Increment = new decimal(new int[] {
+            this.TextWatermark_Transparent_numericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "TextWatermark_Transparent_numericUpDown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.TextWatermark_Transparent_numericUpDown.Increment = new decimal(new int[] {
             5,
             0,
             0,
@@ -348,7 +353,8 @@ namespace 縮小革命
             // 
             // TextWatermark_Position_numericUpDownHeight
             // 
-            this.TextWatermark_Position_numericUpDownHeight.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "TextWatermark_Position_numericUpDownHeight", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); this.TextWatermark_Position_numericUpDownHeight.Increment = new decimal(new int[] {
+            this.TextWatermark_Position_numericUpDownHeight.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "TextWatermark_Position_numericUpDownHeight", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.TextWatermark_Position_numericUpDownHeight.Increment = new decimal(new int[] {
             5,
             0,
             0,
@@ -372,7 +378,8 @@ namespace 縮小革命
             // 
             // TextWatermark_Position_numericUpDownWidth
             // 
-            this.TextWatermark_Position_numericUpDownWidth.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "TextWatermark_Position_numericUpDownWidth", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); this.TextWatermark_Position_numericUpDownWidth.Increment = new decimal(new int[] {
+            this.TextWatermark_Position_numericUpDownWidth.DataBindings.Add(new System.Windows.Forms.Binding("Value", global::縮小革命.Properties.Settings.Default, "TextWatermark_Position_numericUpDownWidth", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.TextWatermark_Position_numericUpDownWidth.Increment = new decimal(new int[] {
             5,
             0,
             0,
