@@ -144,15 +144,15 @@ namespace 縮小革命
                             tag.ExifIFD.SetEntry(0, entry);
                     if (s.Basic_Turn != 0 && tag.Structure.ContainsTag(0, (ushort)IFDEntryTag.Orientation))
                         tag.Structure.SetEntry(0, new ShortIFDEntry((ushort)IFDEntryTag.Orientation, 1));
-                    foreach (var (ifd, width) in new[] { (tag.Structure, (ushort)IFDEntryTag.ImageWidth), (tag.ExifIFD, (ushort)0xA002) })
+                    foreach (var (ifd, width) in new[] { (tag.Structure, (ushort)IFDEntryTag.ImageWidth), (tag.ExifIFD, (ushort)ExifEntryTag.PixelXDimension) })
                         if (ifd.ContainsTag(0, width))
                         {
                             ifd.SetLongValue(0, width, (uint)image.Width);
                             ifd.SetLongValue(0, (ushort)(width + 1), (uint)image.Height);
                         }
                     // TagLib# writes a comment it has read back as UNICODE with UTF-8 bytes: the source's own bytes instead
-                    if (tag.ExifIFD.GetEntry(0, 0x9286) is UserCommentIFDEntry && source.Exif.FirstOrDefault(p => p.Id == 0x9286) is PropertyItem comment)
-                        tag.ExifIFD.SetEntry(0, new UndefinedIFDEntry(0x9286, new ByteVector(comment.Value)));
+                    if (tag.ExifIFD.GetEntry(0, (ushort)ExifEntryTag.UserComment) is UserCommentIFDEntry && source.Exif.FirstOrDefault(p => p.Id == (int)ExifEntryTag.UserComment) is PropertyItem comment)
+                        tag.ExifIFD.SetEntry(0, new UndefinedIFDEntry((ushort)ExifEntryTag.UserComment, new ByteVector(comment.Value)));
                 }
                 if (s.Exif_Option_checkBoxCopyright)
                     tag.Copyright = s.Exif_Option_textBoxCopyright;
@@ -161,7 +161,7 @@ namespace 縮小革命
                 if (s.Exif_Option_checkBoxSoft)
                     tag.Software = s.Exif_Option_textBoxSoft;
                 if (s.Exif_Option_checkBoxComment)
-                    tag.ExifIFD.SetEntry(0, new UndefinedIFDEntry(0x9286, UserCommentIFDEntry.COMMENT_ASCII_CODE + ByteVector.FromString(s.Exif_Option_textBoxComment, StringType.Latin1)));
+                    tag.ExifIFD.SetEntry(0, new UndefinedIFDEntry((ushort)ExifEntryTag.UserComment, UserCommentIFDEntry.COMMENT_ASCII_CODE + ByteVector.FromString(s.Exif_Option_textBoxComment, StringType.Latin1)));
                 if (s.Exif_Option_checkBoxSatsueibi)
                 {
                     var date = s.Exif_Option_checkBoxSatsueibi_op ? from?.DateTimeOriginal : null;
